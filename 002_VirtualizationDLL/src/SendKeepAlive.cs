@@ -1,0 +1,4 @@
+namespace VirtualizationDLL
+{
+    internal delegate void SendKeepAlive();
+}

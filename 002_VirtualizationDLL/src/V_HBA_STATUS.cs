@@ -1,0 +1,16 @@
+namespace VirtualizationDLL
+{
+    public enum V_HBA_STATUS
+    {
+        V_HBA_STATUS_OK = 0,
+        V_HBA_STATUS_ERROR = 1,
+        V_HBA_STATUS_ERROR_NOT_SUPPORTED = 2,
+        V_HBA_STATUS_ERROR_INVALID_HANDLE = 3,
+        V_HBA_STATUS_ERROR_ARG = 4,
+        V_HBA_STATUS_ERROR_ILLEGAL_WWN = 5,
+        V_HBA_STATUS_ERROR_ILLEGAL_INDEX = 6,
+        V_HBA_STATUS_ERROR_MORE_DATA = 7,
+        V_HBA_STATUS_ERROR_STALE_DATA = 8,
+        V_HBA_STATUS_SCSI_CHECK_CONDITION = 9
+    };
+}
