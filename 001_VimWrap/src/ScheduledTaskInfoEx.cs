@@ -1,8 +1,7 @@
 using System;
 using System.IO;
 using System.Xml.Serialization;
-using VimWrap.VimService;
-using Action = VimWrap.VimService.Action;
+using Action = VimWrap.Action;
 
 namespace VimWrap
 {
