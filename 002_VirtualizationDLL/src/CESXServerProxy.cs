@@ -317,7 +317,7 @@ namespace VirtualizationDLL
                 log.TraceInformation("\t\t\tElement issuer name: {0}", element.Certificate.Issuer);
                 log.TraceInformation("\t\t\tElement certificate valid until: {0}", element.Certificate.NotAfter);
                 log.TraceInformation("\t\t\tElement certificate is valid: {0}", element.Certificate.Verify());
-                log.TraceInformation("\t\t\tElement error status length: {0}", element.ChainElementStatus.Length);
+                log.TraceInformation("\t\t\tElement error status length: {0}", element.ChainElementStatus == null ? 0 : element.ChainElementStatus.Length);
                 log.TraceInformation("\t\t\tElement information: {0}", element.Information);
                 log.TraceInformation("\t\t\tNumber of element extensions: {0}{1}", element.Certificate.Extensions.Count, Environment.NewLine);
 
@@ -1910,10 +1910,10 @@ namespace VirtualizationDLL
                 // Convert Base 64
                 byte[] dec_pwd = Convert.FromBase64String(strEncyryptedpwd);
 
-                byte[] randSalt = Encoding.ASCII.GetBytes("<SALT_PLACEHOLDER>");
+                byte[] randSalt = Encoding.ASCII.GetBytes("SALT_PLACEHOLDER");
 
                 // create key from password
-                string strkey = "<KEY_PLACEHOLDER>";
+                string strkey = "MyKey";
                 PasswordDeriveBytes pdb = new PasswordDeriveBytes(strkey, randSalt);
 
                 // Get decrypted string

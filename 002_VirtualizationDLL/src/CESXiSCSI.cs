@@ -385,7 +385,7 @@ namespace VirtualizationDLL
                     {
                         // fDeleteOld is false because the memory is fresh and holds no earlier
                         // structures to release.
-                        Marshal.StructureToPtr(info, (IntPtr)(ptr.ToInt32() + loc), false);
+                        Marshal.StructureToPtr(info, (IntPtr)(ptr.ToInt64() + loc), false);
                         loc += size;
                     }
 
@@ -475,7 +475,7 @@ namespace VirtualizationDLL
                     int loc = 0;
                     foreach (V_ISCSI_CONNECTION_INFO info in connectionList)
                     {
-                        Marshal.StructureToPtr(info, (IntPtr)(ptr.ToInt32() + loc), false);
+                        Marshal.StructureToPtr(info, (IntPtr)(ptr.ToInt64() + loc), false);
                         loc += size;
                     }
 
@@ -662,7 +662,7 @@ namespace VirtualizationDLL
                     int loc = 0;
                     foreach (V_ISCSI_TARGET_MAPPING info in targetMappingList)
                     {
-                        Marshal.StructureToPtr(info, (IntPtr)(ptr.ToInt32() + loc), false);
+                        Marshal.StructureToPtr(info, (IntPtr)(ptr.ToInt64() + loc), false);
                         loc += size;
                     }
 
@@ -789,7 +789,7 @@ namespace VirtualizationDLL
                     int loc = 0;
                     foreach (V_SCSI_LUN_LIST info in luns)
                     {
-                        Marshal.StructureToPtr(info, (IntPtr)(ptr.ToInt32() + loc), false);
+                        Marshal.StructureToPtr(info, (IntPtr)(ptr.ToInt64() + loc), false);
                         loc += size;
                     }
 
@@ -1176,15 +1176,17 @@ namespace VirtualizationDLL
 
                             for (int index = 0; index < atml.size; index++)
                             {
-                                info = (V_ISCSI_TARGET_MAPPING)Marshal.PtrToStructure((IntPtr)(((IntPtr)atml.pTargetMappingList).ToInt32() + ptrTargetMapping), typeof(V_ISCSI_TARGET_MAPPING));
+                                info = (V_ISCSI_TARGET_MAPPING)Marshal.PtrToStructure((IntPtr)(((IntPtr)atml.pTargetMappingList).ToInt64() + ptrTargetMapping), typeof(V_ISCSI_TARGET_MAPPING));
 
                                 // A mapping counts only when its TargetName, which is the address
-                                // part before the first ':', and both session ID halves match.
+                                // part before the first ':', and both session ID halves match, and
+                                // one of its LUNs backs a disk of this VM (OSDeviceName is set).
                                 // Mappings to the same address under another session do not block
                                 // removal.
                                 if ((info.TargetName == strTargetIPAddress) &&
                                     (info.sessionID.AdapterSpecific == sessionID.AdapterSpecific) &&
-                                    (info.sessionID.AdapterUnique == sessionID.AdapterUnique))
+                                    (info.sessionID.AdapterUnique == sessionID.AdapterUnique) &&
+                                    !String.IsNullOrEmpty(info.OSDeviceName))
                                 {
                                     bFoundTargetLun = true;
                                     break;

@@ -226,7 +226,7 @@ namespace VirtualizationDLL
                 string strEncrypted = System.Convert.ToBase64String(encrypted, 0, encrypted.Length);
 
                 RegistryKey hKey = Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Services\SWSvc\VMwareEsx");
-                hKey.SetValue("Password", strEncrypted, RegistryValueKind.String);
+                hKey.SetValue("password", strEncrypted, RegistryValueKind.String);
                 m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CVirtualMachine::EncryptPassword() - Password encrypted and stored");
                 hKey.Close();
             }

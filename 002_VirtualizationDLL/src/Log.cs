@@ -51,7 +51,7 @@ namespace VirtualizationDLL
             RegistryKey hKey = Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Services\SWSvc\VMwareEsx");
             if (hKey != null)
             {
-                if (0 == hKey.ValueCount)
+                if (null == hKey.GetValue("tracelevel"))
                 {
                     hKey.SetValue("tracelevel", Convert.ToInt32(LogTraceEventType.Verbose));
                 }
@@ -98,9 +98,11 @@ namespace VirtualizationDLL
                 _virtualizationLog.Listeners.Add(m_twTextListener);
                 Process cProc = Process.GetCurrentProcess();
                 System.Collections.IEnumerator ieThread = cProc.Threads.GetEnumerator();
-                ieThread.MoveNext();
                 m_nProcessId = cProc.Id;
-                m_nThreadId = ((ProcessThread)ieThread.Current).Id;
+                if (ieThread.MoveNext() && null != ieThread.Current)
+                {
+                    m_nThreadId = ((ProcessThread)ieThread.Current).Id;
+                }
                 TraceInformation("Begin Log");
             }
             catch (Exception e)
@@ -156,6 +158,12 @@ namespace VirtualizationDLL
         }
         public void TraceEvent(TraceEventType eventType, int logEventType, string strMessage)
         {
+            // Once the runtime shuts down, the log's stream and mutex may already be finalized, so the
+            // finalizers that trace through here write nothing.
+            if (Environment.HasShutdownStarted)
+            {
+                return;
+            }
             try
             {
                 mxVirtualLog.WaitOne();

@@ -249,6 +249,7 @@ namespace VirtualizationDLL
         /// LUNCount must match LUNList.Length, which nothing in the struct checks.
         /// </summary>
         public uint LUNCount;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
         public V_SCSI_LUN_LIST[] LUNList;
     }
 
