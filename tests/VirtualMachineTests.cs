@@ -192,28 +192,37 @@ public class VirtualMachineTests
     public void TheLogKeepsOnlyEventsAtTheRegistrysTraceLevel()
     {
         // The log is a process-wide singleton that reads its level once, so a host process of its own
-        // (the example) writes it.
+        // (the example) writes it: first with no level set (the default is Verbose), then at Error.
         Esx.Start();
-        string directory = Path.Combine(Path.GetTempPath(), "log-" + Guid.NewGuid());
-        Directory.CreateDirectory(directory);
+        RegistryKey key = Registry.LocalMachine.CreateSubKey(Esx.Settings);
+        key.DeleteValue("tracelevel", false);
+        key.Close();
+        Assert.Contains("Start CVirtualMachine::CVirtualMachine()", RunHostAndReadItsLog());
+
         Esx.SetSetting("tracelevel", (int)LogTraceEventType.Error);
         try
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.GetFullPath("VirtualizationHost.exe") + "\" localhost root wrong");
-            start.WorkingDirectory = directory;
-            start.UseShellExecute = false;
-            start.RedirectStandardOutput = true;
-            Process host = Process.Start(start);
-            string output = host.StandardOutput.ReadToEnd();
-            host.WaitForExit();
-            Assert.Contains("incorrect user name or password", output);
+            string written = RunHostAndReadItsLog();
+            Assert.Contains("Failed to validate user to ESX server", written);
+            Assert.DoesNotContain("Start CVirtualMachine::CVirtualMachine()", written);
         }
         finally
         {
             Esx.SetSetting("tracelevel", (int)LogTraceEventType.Verbose);
         }
-        string written = File.ReadAllText(Path.Combine(directory, "VirtualizationDLL.log"));
-        Assert.Contains("Failed to validate user to ESX server", written);
-        Assert.DoesNotContain("Start CVirtualMachine::CVirtualMachine()", written);
+    }
+
+    static string RunHostAndReadItsLog()
+    {
+        string directory = Path.Combine(Path.GetTempPath(), "log-" + Guid.NewGuid());
+        Directory.CreateDirectory(directory);
+        ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.GetFullPath("VirtualizationHost.exe") + "\" localhost root wrong");
+        start.WorkingDirectory = directory;
+        start.UseShellExecute = false;
+        start.RedirectStandardOutput = true;
+        Process host = Process.Start(start);
+        Assert.Contains("incorrect user name or password", host.StandardOutput.ReadToEnd());
+        host.WaitForExit();
+        return File.ReadAllText(Path.Combine(directory, "VirtualizationDLL.log"));
     }
 }
