@@ -1,8 +1,6 @@
 using System;
-using System.IO;
 using System.Net;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using EsxStandIn;
 using Microsoft.Win32;
 using VimWrap;

@@ -35,7 +35,8 @@ class Program
         Run("IFcp.GetNumberOfAdapters", delegate { return fcp.GetNumberOfAdapters(); });
         Run("IFcp.GetAdapterName(0)", delegate { string s; uint st = fcp.GetAdapterName(0, out s); return "status " + st + " " + s; });
         Run("IFcp.GetAdapterAttributes(0)", delegate { v_hba_AdapterAttributes a; uint st = fcp.GetAdapterAttributes(0, out a); return "status " + st + " model " + a.strModel + " driver " + a.strDriverName + " node " + a.NodeWWN.strwwn; });
-        Run("IFcp.GetAdapterPortAttributes(0, 0)", delegate { v_hba_PortAttributes p; uint st = fcp.GetAdapterPortAttributes(0, 0, out p); return "status " + st + " port " + p.PortWWN.strwwn + " state " + p.nPortState + " device " + p.strOSDeviceName; });
+        string fcDevice = "";
+        Run("IFcp.GetAdapterPortAttributes(0, 0)", delegate { v_hba_PortAttributes p; uint st = fcp.GetAdapterPortAttributes(0, 0, out p); fcDevice = p.strOSDeviceName; return "status " + st + " port " + p.PortWWN.strwwn + " state " + p.nPortState + " device " + p.strOSDeviceName; });
         Run("IFcp.GetPortAttributesByWWN(0, " + wwpn + ")", delegate { v_hba_PortAttributes p; uint st = fcp.GetPortAttributesByWWN(0, wwpn, out p); return "status " + st + " node " + p.NodeWWN.strwwn; });
         Run("IFcp.GetFcpTargetMapping(0)", delegate { v_hba_FCPTargetMapping m; uint st = fcp.GetFcpTargetMapping(0, out m); return "status " + st + " entries " + m.nNumberOfEntries; });
 
@@ -54,7 +55,7 @@ class Program
 
         Run("addVirtualDisk(" + lun + ", " + wwpn + ")", delegate { uint k; bool b; vm.addVirtualDisk(lun, wwpn, sizeInKB, out k, out b); return b + " controller key " + k; });
         Run("deleteVirtualDisk(" + lun + ", " + wwpn + ")", delegate { bool b; vm.deleteVirtualDisk(lun, wwpn, out b); return b; });
-        Run("rescanHba(vmhba1)", delegate { bool b; vm.rescanHba("vmhba1", out b); return b; });
+        Run("rescanHba(" + fcDevice + ")", delegate { bool b; vm.rescanHba(fcDevice, out b); return b; });
     }
 
     static string Arg(string[] args, int index, string fallback)
