@@ -27,7 +27,7 @@ public class AdapterTests
         v_hba_AdapterAttributes adapter;
         v_hba_PortAttributes port;
         v_hba_FCPTargetMapping mapping;
-        Assert.Equal(1u, fcp.GetNumberOfAdapters());
+        Assert.Equal(2u, fcp.GetNumberOfAdapters());
         Assert.Equal(0u, fcp.GetAdapterName(0, out name));
         Assert.Equal("key-vim.host.FibreChannelHba-vmhba1", name);
         Assert.Equal(0u, fcp.GetAdapterAttributes(0, out adapter));
@@ -40,8 +40,10 @@ public class AdapterTests
         Assert.Equal("20:00:00:1b:32:a4:c5:d6", port.NodeWWN.strwwn);
         Assert.Equal(0u, fcp.GetFcpTargetMapping(0, out mapping));
         Assert.Equal(3u, mapping.nNumberOfEntries);
+        Assert.Equal(0u, fcp.GetFcpTargetMapping(1, out mapping));
+        Assert.Equal(0u, mapping.nNumberOfEntries);
         fcp.RefreshInformation(0);
-        Assert.Equal(1u, fcp.GetNumberOfAdapters());
+        Assert.Equal(2u, fcp.GetNumberOfAdapters());
         byte[] response, sense;
         uint responseSize, senseSize;
         Assert.Throws<COMException>(() => fcp.SendScsiInquiry(0, Esx.Wwpn, 3, 0, 0, out response, out responseSize, out sense, out senseSize));
@@ -53,8 +55,8 @@ public class AdapterTests
         IFcp fcp = Fcp();
         v_hba_AdapterAttributes adapter;
         v_hba_PortAttributes port;
-        Assert.Equal(WS_SCSI_AGENT_ERROR.AGENT_INDEX_OUT_OF_BOUNDS, fcp.GetAdapterAttributes(1, out adapter));
-        Assert.Equal(WS_SCSI_AGENT_ERROR.AGENT_INDEX_OUT_OF_BOUNDS, fcp.GetPortAttributesByWWN(1, Esx.Wwpn, out port));
+        Assert.Equal(WS_SCSI_AGENT_ERROR.AGENT_INDEX_OUT_OF_BOUNDS, fcp.GetAdapterAttributes(2, out adapter));
+        Assert.Equal(WS_SCSI_AGENT_ERROR.AGENT_INDEX_OUT_OF_BOUNDS, fcp.GetPortAttributesByWWN(2, Esx.Wwpn, out port));
         Assert.Equal(WS_SCSI_AGENT_ERROR.AGENT_BAD_PORT_ID, fcp.GetPortAttributesByWWN(0, "21:00:00:00:00:00:00:01", out port));
     }
 
@@ -117,7 +119,12 @@ public class AdapterTests
     [Fact]
     public void AnUnknownTargetHasNoLuns()
     {
+        // The target behind 10.10.10.52 is reported with no address, and is passed over.
         IiSCSI iscsi = IScsi();
+        V_ISCSI_UNIQUE_SESSION_ID session;
+        V_ISCSI_UNIQUE_CONNECTION_ID connection;
+        Assert.Equal(0u, iscsi.EstablishSession(0, "10.10.10.9", 0, "iqn.1992-08.com.netapp:sn.1003", "10.10.10.52", 3260, out session, out connection));
+        iscsi.RefreshInformation(0);
         V_ISCSI_ACTIVE_TARGET_LUN_LIST luns;
         Assert.Equal(0u, iscsi.ReportActiveIScsiTargetLunList("10.10.10.99", out luns));
         Assert.Equal(0, luns.size);

@@ -46,7 +46,6 @@ static class Esx
 
     public static ServiceContentEx Connect()
     {
-        ServicePointManager.ServerCertificateValidationCallback = delegate { return true; };
         ServiceContentEx content = new VimServiceEx().Connect("https://localhost/sdk", new CookieContainer());
         content.sessionManager.Login(User, Password, null);
         return content;

@@ -46,7 +46,6 @@ public class VimWrapTests
     public void ConnectHandsOutTheServiceContentWithWrappedManagers()
     {
         Esx.Start();
-        ServicePointManager.ServerCertificateValidationCallback = delegate { return true; };
         VimServiceEx service = new VimServiceEx();
         ServiceContentEx content = service.Connect("https://localhost/sdk", new CookieContainer());
         Assert.IsType<SessionManager>(content.sessionManager);

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Security.Cryptography;
 using System.Xml.Linq;
 using Microsoft.Win32;
 using VimWrap;
@@ -21,6 +22,9 @@ public class VirtualMachineTests
 
         COMException e = Assert.Throws<COMException>(() => vm.validateUserCredentials("https://localhost:443/sdk", Esx.User, "wrong", out result));
         Assert.Contains("incorrect user name or password", e.Message);
+
+        // The stand-in's certificate names localhost, so the same server under its address is refused.
+        Assert.Throws<COMException>(() => vm.validateUserCredentials("https://127.0.0.1:443/sdk", Esx.User, Esx.Password, out result));
     }
 
     [Fact]
@@ -29,6 +33,7 @@ public class VirtualMachineTests
         CVirtualMachine vm = Esx.Initialized();
         string stored = (string)Registry.LocalMachine.OpenSubKey(Esx.Settings).GetValue("password");
         Assert.NotEqual(Esx.Password, stored);
+        Assert.Equal(Esx.Password, System.Text.Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(stored), null, DataProtectionScope.LocalMachine)));
         IFcp fcp;
         IiSCSI iscsi;
         vm.getFcp(out fcp);
@@ -91,6 +96,21 @@ public class VirtualMachineTests
         vm.deleteVirtualDisk(3, Esx.Wwpn, out success);
         Assert.True(success);
         Assert.Null(Esx.DiskAt(content, 2));
+    }
+
+    [Fact]
+    public void DeleteVirtualDiskFailsWhenTheMappingOfTheLunIsNotOneItAdded()
+    {
+        CVirtualMachine vm = Esx.Initialized();
+        ServiceContentEx content = Esx.Connect();
+        VirtualMachineConfigSpec spec = new VirtualMachineConfigSpec();
+        VirtualDisk mapped = new VirtualDisk { key = -1, controllerKey = 1000, controllerKeySpecified = true, unitNumber = 2, unitNumberSpecified = true, backing = new VirtualDiskRawDiskMappingVer1BackingInfo { deviceName = "vmhba1:0:3:0", compatibilityMode = "physicalMode" } };
+        spec.deviceChange = new[] { new VirtualDeviceConfigSpec { operation = VirtualDeviceConfigSpecOperation.add, operationSpecified = true, device = mapped } };
+        Esx.GuestVm(content).ReconfigVM_Task(spec);
+
+        bool success;
+        Assert.Throws<COMException>(() => vm.deleteVirtualDisk(3, Esx.Wwpn, out success));
+        Assert.NotNull(Esx.DiskAt(content, 2));
     }
 
     [Fact]

@@ -398,9 +398,9 @@ namespace VirtualizationDLL
                 "Start CESXFcp::GetFcpTargetMapping()");
             UInt32 nStatus = WS_SCSI_AGENT_ERROR.AGENT_GENERAL_ERROR;
             v_hba_FCPTargetMapping vFCPTargetMapping = new v_hba_FCPTargetMapping();
-            // When no LUN matches, the mapping still reports one entry while entry stays null. The
-            // count is set to the real number only when at least one LUN is found.
-            vFCPTargetMapping.nNumberOfEntries = 1;
+            // When no LUN matches, the mapping reports no entries and entry stays null. The count
+            // is set to the real number only when at least one LUN is found.
+            vFCPTargetMapping.nNumberOfEntries = 0;
             vFCPTargetMapping.nReserved = 0;
             vFCPTargetMapping.entry = null;
 
@@ -416,11 +416,10 @@ namespace VirtualizationDLL
                 System.Collections.Hashtable HbaLuns = new System.Collections.Hashtable();
                 while (ide.MoveNext())
                 {
-                    // A LUN belongs to the adapter when its canonical name contains the adapter
-                    // device name as a substring. A device name that is a prefix of another, such
-                    // as one ending in 1 and one ending in 10, can therefore pick up the other
-                    // adapter's LUNs.
-                    if (((VimWrap.ScsiLun)(ide.Value)).canonicalName.Contains(strHba))
+                    // A LUN belongs to the adapter when the first field of its canonical name is
+                    // the adapter device name, so one ending in 1 does not pick up the LUNs of one
+                    // ending in 10.
+                    if (((VimWrap.ScsiLun)(ide.Value)).canonicalName.Split(':')[0] == strHba)
                     {
                         // Matches are stored under dense keys 0..index-1, so the loop below can
                         // read them in order. Their order follows the enumeration order of

@@ -332,7 +332,7 @@ namespace VirtualizationDLL
             }
 
             log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::ESXCertificateValidation()");
-            return true;
+            return false;
         }
 
         private void CreateControllerKeyUnitNumberTable()
@@ -420,19 +420,19 @@ namespace VirtualizationDLL
 
             m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::Connect() - User credentials being used: Username: {0} url: {1}", m_username, m_url);
 
-            // This line will alleviate SSL certificate validation issue.
-            // Added a certificate validation callback when connected to server.
+            // Added a certificate validation callback when connected to server: it logs any
+            // certificate error and accepts only a certificate without one.
             ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(ESXCertificateValidation);
             ServicePointManager.MaxServicePointIdleTime = -1;
 
             #region LOG
-            int start = DateTime.Now.Millisecond;
+            int start = Environment.TickCount;
             #endregion // LOG
 
             m_VimService = new VimServiceEx();
 
             #region LOG
-            int end = DateTime.Now.Millisecond;
+            int end = Environment.TickCount;
 
             m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::Connect() - Number of Milliseconds to create VimService: {0}", (end - start));
             #endregion // LOG
@@ -443,13 +443,13 @@ namespace VirtualizationDLL
             try
             {
                 #region LOG
-                start = DateTime.Now.Millisecond;
+                start = Environment.TickCount;
                 #endregion // LOG
 
                 m_ServiceContent = m_VimService.Connect();
 
                 #region LOG
-                end = DateTime.Now.Millisecond;
+                end = Environment.TickCount;
 
                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::Connect() - Number of Milliseconds to connect: {0}", (end - start));
                 #endregion // LOG
@@ -631,13 +631,13 @@ namespace VirtualizationDLL
                     ManagedObjectReference storageSystem = (ManagedObjectReference)objectContent[0].propSet[0].val;
 
                     #region LOG
-                    int start = DateTime.Now.Millisecond;
+                    int start = Environment.TickCount;
                     #endregion // LOG
 
                     m_ServiceContent.Service.RescanAllHba(storageSystem);
 
                     #region LOG
-                    int end = DateTime.Now.Millisecond;
+                    int end = Environment.TickCount;
 
                     m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::RescanAndRefreshHBAInformation() - Number of Milliseconds to rescan: {0}", (end - start));
                     #endregion // LOG
@@ -760,13 +760,13 @@ namespace VirtualizationDLL
 
                     // Rescan only the HBA for given LUN
                     #region LOG
-                    int start = DateTime.Now.Millisecond;
+                    int start = Environment.TickCount;
                     #endregion // LOG
 
                     m_ServiceContent.Service.RescanHba(hostStorageSystem, strHbaName);
 
                     #region LOG
-                    int end = DateTime.Now.Millisecond;
+                    int end = Environment.TickCount;
 
                     m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::RescanAndRefreshHBAInformation() - Number of Milliseconds to rescan: {0}", (end - start));
                     #endregion // LOG
@@ -812,6 +812,7 @@ namespace VirtualizationDLL
                     m_url = (string)rkParent.GetValue(str_url);
                     m_username = (string)rkParent.GetValue(str_username);
                     m_password = (string)rkParent.GetValue(str_Password);
+                    rkParent.Close();
 
                     m_url = str_concat1 + m_url;
                     m_url += str_concat2;
@@ -1464,7 +1465,13 @@ namespace VirtualizationDLL
             #endregion // LOG
 
 
-            DeleteRawDeviceMapping(strDevicename, strLunUuid);
+            // AddVirtualDisk gives the host the device name under the disks path, so the mapping is
+            // looked up by that same name.
+            if (DeleteRawDeviceMapping(str_devicename + strDevicename, strLunUuid) != true)
+            {
+                Exception e = new Exception("Error Deleting Raw Device Mapping - could not remove the Raw Device mapping from this VM");
+                throw e;
+            }
 
             #region LOG
             m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::DeleteVirtualDisk()");
@@ -1906,18 +1913,14 @@ namespace VirtualizationDLL
                 RegistryKey rkParent = Registry.LocalMachine.OpenSubKey(strReg_Vmware);
                 string strEncyryptedpwd = null;
                 strEncyryptedpwd = (string)rkParent.GetValue(str_Password);
+                rkParent.Close();
 
                 // Convert Base 64
                 byte[] dec_pwd = Convert.FromBase64String(strEncyryptedpwd);
 
-                byte[] randSalt = Encoding.ASCII.GetBytes("SALT_PLACEHOLDER");
-
-                // create key from password
-                string strkey = "MyKey";
-                PasswordDeriveBytes pdb = new PasswordDeriveBytes(strkey, randSalt);
-
-                // Get decrypted string
-                byte[] decryptedpwd_bytes = Decrypt(dec_pwd, pdb.GetBytes(32), pdb.GetBytes(16));
+                // Get decrypted string: encryptPassword protected it with this machine's data
+                // protection key
+                byte[] decryptedpwd_bytes = ProtectedData.Unprotect(dec_pwd, null, DataProtectionScope.LocalMachine);
 
                 strPassword = System.Text.Encoding.UTF8.GetString(decryptedpwd_bytes);
             }
@@ -1971,6 +1974,7 @@ namespace VirtualizationDLL
                 {
                     // Read the Display Name key from registry
                     String strTempValue = (string)rkParent.GetValue(strDisplayName);
+                    rkParent.Close();
                     if (strTempValue != null)
                     {
                         if (0 == strTempValue.CompareTo(strValue))

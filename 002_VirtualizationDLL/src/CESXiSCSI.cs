@@ -82,8 +82,9 @@ namespace VirtualizationDLL
         {
             m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::initialize()");
 
-            // add a trace listener that writes to the console
-            System.Diagnostics.Debug.Listeners.Add(new TextWriterTraceListener(System.Console.Out));
+            // add a trace listener that writes to the console, once for all calls
+            if (System.Diagnostics.Debug.Listeners["CESXiSCSIConsole"] == null)
+                System.Diagnostics.Debug.Listeners.Add(new TextWriterTraceListener(System.Console.Out, "CESXiSCSIConsole"));
 
             // set AutoFlush to true
             System.Diagnostics.Debug.AutoFlush = true;
@@ -726,10 +727,11 @@ namespace VirtualizationDLL
                     {
                         foreach (HostScsiTopologyTarget target in targets)
                         {
-                            if (target.transport.GetType().Name.IndexOf("HostInternetScsiTargetTransport") >= 0)
+                            // A target whose transport has no address cannot match and is skipped,
+                            // as in ReportActiveIScsiTargetMappings.
+                            if (target.transport.GetType().Name.IndexOf("HostInternetScsiTargetTransport") >= 0 &&
+                                ((HostInternetScsiTargetTransport)target.transport).address != null)
                             {
-                                // address[0] is read without a null check here, unlike
-                                // ReportActiveIScsiTargetMappings.
                                 string strArrayName = ((HostInternetScsiTargetTransport)target.transport).address[0];
 
                                 String[] strArray = strArrayName.Split(new Char[] { ':' });
@@ -867,9 +869,9 @@ namespace VirtualizationDLL
                 {
                     dwReturnvalue = this.ReportActiveIScsiTargetLunList(strTargetName, out atll);
                     // Only the count is used. The LUN block allocated by
-                    // ReportActiveIScsiTargetLunList is not read, and this method does not free
-                    // it.
+                    // ReportActiveIScsiTargetLunList is not read, and is freed here.
                     LUNCount = (uint)atll.size;
+                    Marshal.FreeCoTaskMem(atll.pLunList);
                 }
                 catch (COMException cexc)
                 {
@@ -1194,6 +1196,13 @@ namespace VirtualizationDLL
 
                                 ptrTargetMapping += szTargetMapping;
                             }
+
+                            // The block and the strings marshalled into it are released here.
+                            for (int index = 0; index < atml.size; index++)
+                            {
+                                Marshal.DestroyStructure((IntPtr)(atml.pTargetMappingList.ToInt64() + index * szTargetMapping), typeof(V_ISCSI_TARGET_MAPPING));
+                            }
+                            Marshal.FreeCoTaskMem(atml.pTargetMappingList);
                         }
 
                         #endregion

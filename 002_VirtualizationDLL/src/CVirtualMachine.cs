@@ -193,9 +193,8 @@ namespace VirtualizationDLL
                 {
                     objEsxServerProxy.Disconnect();
                 }
-                strConnect = "Passed";
+                strConnect = strConnected ? "Passed" : "Failed";
                 m_Log.TraceInformation("Connection Successfull");
-                strConnected = true;
             }
             catch (Exception e)
             {
@@ -217,11 +216,8 @@ namespace VirtualizationDLL
                 //Direct conversion from string to byte[] will lose some characters
                 byte[] cipherData = System.Text.Encoding.UTF8.GetBytes(strPassword);
 
-                string sKey = "MyKey";
-
-                PasswordDeriveBytes pass = new PasswordDeriveBytes(sKey, System.Text.Encoding.ASCII.GetBytes("SALT_PLACEHOLDER"));
-
-                byte[] encrypted = Encrypt(cipherData, pass.GetBytes(32), pass.GetBytes(16));
+                // Protected with this machine's data protection key, which init reads it back with
+                byte[] encrypted = ProtectedData.Protect(cipherData, null, DataProtectionScope.LocalMachine);
 
                 string strEncrypted = System.Convert.ToBase64String(encrypted, 0, encrypted.Length);
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Diagnostics;
 using System.Threading;
+using System.Runtime.CompilerServices;
 using Microsoft.Win32;
 
 namespace VirtualizationDLL
@@ -32,7 +33,8 @@ namespace VirtualizationDLL
 
         #region Public Methods
 
-        // Returns an instance of Log class
+        // Returns an instance of Log class; one thread at a time, so only one is ever made
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static Log GetLog()
         {
             if (_virtualizationLog == null)
@@ -85,7 +87,7 @@ namespace VirtualizationDLL
                 RegistryKey hKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Network Appliance\SnapDrive");
                 if (hKey != null)
                 {
-                    if (0 < ((string)hKey.GetValue("InstallPath")).Length)
+                    if (0 < ((string)hKey.GetValue("InstallPath", "")).Length)
                     {
                         strLogFile = (string)hKey.GetValue("InstallPath") + "VirtualizationDLL.log";
                     }
@@ -144,15 +146,15 @@ namespace VirtualizationDLL
                 m_fsTraceLog.Seek(m_fsTraceLog.Length, SeekOrigin.Begin);
                 StackTrace st = new StackTrace(true);
                 StackFrame sf = st.GetFrame(1);
-                string strTrace = " " + System.DateTime.Now.ToString() + "  PID:" + m_nProcessId + "  TID:" + m_nThreadId + " " + sf.GetFileName() + "@" + (sf.GetFileLineNumber() - 1) + " ";
+                string strTrace = " " + System.DateTime.Now.ToString() + "  PID:" + m_nProcessId + "  TID:" + AppDomain.GetCurrentThreadId() + " " + sf.GetFileName() + "@" + (sf.GetFileLineNumber() - 1) + " ";
                 base.TraceEvent(eventType, nId, strTrace);
                 m_twTextListener.Flush();
                 mxVirtualLog.ReleaseMutex();
             }
             catch (Exception e)
             {
-                m_twTextListener.Flush();
                 mxVirtualLog.ReleaseMutex();
+                m_twTextListener.Flush();
                 throw e;
             }
         }
@@ -169,15 +171,16 @@ namespace VirtualizationDLL
                 mxVirtualLog.WaitOne();
                 m_fsTraceLog.Seek(m_fsTraceLog.Length, SeekOrigin.Begin);
                 StackTrace st = new StackTrace(true);
-                StackFrame sf = st.GetFrame(1);
-                base.TraceEvent(eventType, logEventType, " " + System.DateTime.Now.ToString() + "  PID:" + m_nProcessId + "  TID:" + m_nThreadId + " " + sf.GetFileName() + "@" + (sf.GetFileLineNumber() - 1) + " " + strMessage);
+                // The caller's frame: TraceInformation forwards here, so its caller is one further up.
+                StackFrame sf = st.GetFrame(st.GetFrame(1).GetMethod().DeclaringType == typeof(Log) ? 2 : 1);
+                base.TraceEvent(eventType, logEventType, " " + System.DateTime.Now.ToString() + "  PID:" + m_nProcessId + "  TID:" + AppDomain.GetCurrentThreadId() + " " + sf.GetFileName() + "@" + (sf.GetFileLineNumber() - 1) + " " + strMessage);
                 m_twTextListener.Flush();
                 mxVirtualLog.ReleaseMutex();
             }
             catch (Exception e)
             {
-                m_twTextListener.Flush();
                 mxVirtualLog.ReleaseMutex();
+                m_twTextListener.Flush();
                 throw e;
             }
         }
@@ -188,15 +191,16 @@ namespace VirtualizationDLL
                 mxVirtualLog.WaitOne();
                 m_fsTraceLog.Seek(m_fsTraceLog.Length, SeekOrigin.Begin);
                 StackTrace st = new StackTrace(true);
-                StackFrame sf = st.GetFrame(1);
-                base.TraceEvent(eventType, logEventType, " " + System.DateTime.Now.ToString() + "  PID:" + m_nProcessId + "  TID:" + m_nThreadId + " " + sf.GetFileName() + "@" + (sf.GetFileLineNumber() - 1) + " " + strFormat, objArgs);
+                // The caller's frame: TraceInformation forwards here, so its caller is one further up.
+                StackFrame sf = st.GetFrame(st.GetFrame(1).GetMethod().DeclaringType == typeof(Log) ? 2 : 1);
+                base.TraceEvent(eventType, logEventType, " " + System.DateTime.Now.ToString() + "  PID:" + m_nProcessId + "  TID:" + AppDomain.GetCurrentThreadId() + " " + sf.GetFileName() + "@" + (sf.GetFileLineNumber() - 1) + " " + strFormat, objArgs);
                 m_twTextListener.Flush();
                 mxVirtualLog.ReleaseMutex();
             }
             catch (Exception e)
             {
-                m_twTextListener.Flush();
                 mxVirtualLog.ReleaseMutex();
+                m_twTextListener.Flush();
                 throw e;
             }
         }

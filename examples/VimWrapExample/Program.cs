@@ -13,7 +13,6 @@ class Program
         string url = args.Length > 0 ? args[0] : "https://localhost/sdk";
         string user = args.Length > 1 ? args[1] : "root";
         string password = args.Length > 2 ? args[2] : "vmware";
-        ServicePointManager.ServerCertificateValidationCallback = delegate { return true; };
 
         VimServiceEx service = new VimServiceEx();
         ServiceContentEx content = service.Connect(url, new CookieContainer());

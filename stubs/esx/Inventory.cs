@@ -303,7 +303,6 @@ namespace EsxStandIn
                 string canonical = parts.Length > 3 ? string.Join(":", parts.Take(3)) : name;
                 var lun = HostLuns(vm).FirstOrDefault(l => l.canonicalName == canonical);
                 if (lun == null) return "No LUN '" + canonical + "' is visible to the host of this virtual machine.";
-                rdm.deviceName = name;
                 rdm.lunUuid = lun.uuid;
             }
             if (d.key <= 0 || devices.Any(x => x.key == d.key)) d.key = devices.Max(x => x.key) + 1;
