@@ -1938,28 +1938,6 @@ namespace VirtualizationDLL
             return strPassword;
         }
 
-        private byte[] Decrypt(byte[] cipherData, byte[] Key, byte[] IV)
-        {
-            #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::Decrypt()");
-            #endregion // LOG
-
-            MemoryStream ms = new MemoryStream();
-            Rijndael alg = Rijndael.Create();
-            alg.Key = Key;
-            alg.IV = IV;
-            CryptoStream cs = new CryptoStream(ms, alg.CreateDecryptor(), CryptoStreamMode.Write);
-            cs.Write(cipherData, 0, cipherData.Length);
-            cs.Close();
-            byte[] decryptedData = ms.ToArray();
-
-            #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::Decrypt()");
-            #endregion // LOG
-
-            return decryptedData;
-        }
-
         public bool validateGuestOS()
         {
             bool bESXGuestOS = false;

@@ -300,25 +300,5 @@ namespace VirtualizationDLL
                 throw ce;
             }
         }
-
-        private byte[] Encrypt(byte[] cipherData, byte[] Key, byte[] IV)
-        {
-            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CVirtualMachine::Encrypt()");
-            MemoryStream ms = new MemoryStream();
-
-            Rijndael alg = Rijndael.Create();
-
-            alg.Key = Key;
-            alg.IV = IV;
-
-            CryptoStream cs = new CryptoStream(ms, alg.CreateEncryptor(), CryptoStreamMode.Write);
-
-            cs.Write(cipherData, 0, cipherData.Length);
-            cs.Close();
-
-            byte[] encryptedData = ms.ToArray();
-            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::Encrypt()");
-            return encryptedData;
-        }
     }
 }

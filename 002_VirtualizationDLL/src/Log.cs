@@ -13,7 +13,6 @@ namespace VirtualizationDLL
         private FileStream m_fsTraceLog = null;
         private TextWriterTraceListener m_twTextListener = null;
         private int m_nProcessId = 0;
-        private int m_nThreadId = 0;
         private static Log _virtualizationLog = null;
         public static Mutex mxVirtualLog;
 
@@ -99,12 +98,7 @@ namespace VirtualizationDLL
                 _virtualizationLog.Listeners.Remove("Default");
                 _virtualizationLog.Listeners.Add(m_twTextListener);
                 Process cProc = Process.GetCurrentProcess();
-                System.Collections.IEnumerator ieThread = cProc.Threads.GetEnumerator();
                 m_nProcessId = cProc.Id;
-                if (ieThread.MoveNext() && null != ieThread.Current)
-                {
-                    m_nThreadId = ((ProcessThread)ieThread.Current).Id;
-                }
                 TraceInformation("Begin Log");
             }
             catch (Exception e)
