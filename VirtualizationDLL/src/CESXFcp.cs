@@ -18,9 +18,9 @@ namespace VirtualizationDLL
         public CESXFcp()
         {
             m_Log = Log.GetLog();
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::CESXFcp()");
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::CESXFcp()");
         }
 
@@ -29,9 +29,9 @@ namespace VirtualizationDLL
         /// </summary>
         ~CESXFcp()
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::~CESXFcp()");
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::~CESXFcp()");
        }
 
@@ -45,7 +45,7 @@ namespace VirtualizationDLL
         /// <returns>true if the proxy was obtained; otherwise false.</returns>
         public bool initialize()
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::initialize()");
             
             try
@@ -54,14 +54,14 @@ namespace VirtualizationDLL
                 // succeed before any of them is called. A false return leaves m_Proxy null.
                 m_Proxy = CESXServerProxy.GetESXServerProxy();
                 
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                     "Finish CESXFcp::initialize()");
 
                 return true;
             }
             catch (Exception exp)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1,
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical,
                     "CESXFcp::initialize() - Caught Exception:\tMessage: {0}", exp.Message);
                 return false;
             }
@@ -76,7 +76,7 @@ namespace VirtualizationDLL
         /// <returns>true if at least one adapter is loaded.</returns>
         public bool IsLoaded()
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::IsLoaded()");
             bool bStatus = false;
             // A proxy with zero adapters counts as not loaded, even though initialize succeeded.
@@ -89,7 +89,7 @@ namespace VirtualizationDLL
             {
                 m_Log.TraceInformation("CESXFcp::IsLoaded() - No adapters loaded");
             }
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::IsLoaded()");
             return bStatus;
         }
@@ -109,7 +109,7 @@ namespace VirtualizationDLL
         ///          driver are connected to.</returns>
         public UInt32 GetNumberOfAdapters()
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "called CESXFcp::GetNumberOfAdapters()");
             // The cast assumes the count is non-negative, which List or Hashtable counts always
             // are.
@@ -125,11 +125,11 @@ namespace VirtualizationDLL
         /// </param>
         public void RefreshInformation(UInt32 nAdapterIndex)
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::RefreshInformation()");
             // ESX4
             m_Proxy.RescanAndRefreshHBAInformation();
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::RefreshInformation()");
         }
 
@@ -150,7 +150,7 @@ namespace VirtualizationDLL
         /// <returns>The return status.</returns>
         public UInt32 GetAdapterName(UInt32 nAdapterIndex, out String strAdapterName)
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::GetAdapterName()");
             UInt32 nStatus = WS_SCSI_AGENT_ERROR.AGENT_STATUS_SUCCESS;
             try
@@ -182,17 +182,17 @@ namespace VirtualizationDLL
                 }
                 else
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2,
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error,
                         "CESXFcp::GetAdapterName() - Didn't find adapter at index {0}", nAdapterIndex);
                     nStatus = WS_SCSI_AGENT_ERROR.AGENT_INDEX_OUT_OF_BOUNDS;
                 }
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                     "Finish CESXFcp::GetAdapterName()");
                 return nStatus;
             }
             catch (Exception exp)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1,
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical,
                     "CESXFcp::GetAdapterName() - Caught Exception:\n\tMessage: {0}", exp.Message);
                 // The exception is rethrown as a COMException so the interface caller gets a COM
                 // error. Only the message text is kept; the original exception is not attached as
@@ -218,7 +218,7 @@ namespace VirtualizationDLL
         */
         public UInt32 GetAdapterAttributes(UInt32 nAdapterIndex, out v_hba_AdapterAttributes HBAAttributes)
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::GetAdapterAttributes()");
             UInt32 nStatus = WS_SCSI_AGENT_ERROR.AGENT_GENERAL_ERROR;
             v_hba_AdapterAttributes vHBAAttributes = new v_hba_AdapterAttributes();
@@ -258,11 +258,11 @@ namespace VirtualizationDLL
             else
             {
                  nStatus = WS_SCSI_AGENT_ERROR.AGENT_INDEX_OUT_OF_BOUNDS;
-                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2,
+                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error,
                     "CESXFcp::GetAdapterAttributes() - Didn't find adapter at index {0}", nAdapterIndex);
             }
             HBAAttributes = vHBAAttributes;
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::GetAdapterAttributes()");
             return nStatus;
         }
@@ -307,7 +307,7 @@ namespace VirtualizationDLL
         public UInt32 GetAdapterPortAttributes(UInt32 nAdapterIndex, UInt32 nPortIndex,
             out v_hba_PortAttributes PortAttributes)
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::GetAdapterPortAttributes()");
             UInt32 nStatus = WS_SCSI_AGENT_ERROR.AGENT_GENERAL_ERROR;
             v_hba_PortAttributes vPortAttributes = new v_hba_PortAttributes();
@@ -372,11 +372,11 @@ namespace VirtualizationDLL
             else
             {
                 nStatus = WS_SCSI_AGENT_ERROR.AGENT_INDEX_OUT_OF_BOUNDS;
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2,
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error,
                     "CESXFcp::GetAdapterPortAttributes() - Didn't find adapter at index {0}", nAdapterIndex);
             }
             PortAttributes = vPortAttributes;
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::GetAdapterPortAttributes()");
             return nStatus;
         }
@@ -394,7 +394,7 @@ namespace VirtualizationDLL
  /// <returns>The return status</returns>
         public UInt32 GetFcpTargetMapping(UInt32 nAdapterIndex, out v_hba_FCPTargetMapping Mapping)
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::GetFcpTargetMapping()");
             UInt32 nStatus = WS_SCSI_AGENT_ERROR.AGENT_GENERAL_ERROR;
             v_hba_FCPTargetMapping vFCPTargetMapping = new v_hba_FCPTargetMapping();
@@ -456,11 +456,11 @@ namespace VirtualizationDLL
             else
             {
                 nStatus = WS_SCSI_AGENT_ERROR.AGENT_INDEX_OUT_OF_BOUNDS;
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2,
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error,
                     "CESXFcp::GetFcpTargetMapping() - Didn't find adapter at index {0}", nAdapterIndex);
             }
             Mapping = vFCPTargetMapping;
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::GetFcpTargetMapping()");
             return nStatus;
         }
@@ -480,7 +480,7 @@ namespace VirtualizationDLL
 /// <returns>The return status.</returns>
         public UInt32 GetPortAttributesByWWN(UInt32 nAdapterIndex, String strPortWWN, out v_hba_PortAttributes portattributes)
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::GetPortAttributesByWWN()");
             UInt32 nStatus =  WS_SCSI_AGENT_ERROR.AGENT_GENERAL_ERROR;
             v_hba_PortAttributes vPortAttributes = new v_hba_PortAttributes();
@@ -538,18 +538,18 @@ namespace VirtualizationDLL
                 else
                 {
                     nStatus = WS_SCSI_AGENT_ERROR.AGENT_BAD_PORT_ID;
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2,
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error,
                         "CESXFcp::GetPortAttributesByWWN() - Not a valid Port WWN {0}", strPortWWN);
                 }
             }
             else
             {
                 nStatus = WS_SCSI_AGENT_ERROR.AGENT_INDEX_OUT_OF_BOUNDS;
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2,
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error,
                     "CESXFcp::GetPortAttributesByWWN() - Didn't find adapter at index {0}", nAdapterIndex);
             }
             portattributes = vPortAttributes;
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::GetPortAttributesByWWN()");
             return nStatus;
 
@@ -565,7 +565,7 @@ namespace VirtualizationDLL
         /// </returns>
         protected bool isPortConnected(string strHba)
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Start CESXFcp::isPortConnected()");
             bool bStatus = false;
             System.Collections.IDictionaryEnumerator ide = m_Proxy.LunList.GetEnumerator();
@@ -579,7 +579,7 @@ namespace VirtualizationDLL
                     break;
                 }
             }
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::isPortConnected()");
             return bStatus;
         }
@@ -634,7 +634,7 @@ namespace VirtualizationDLL
         /// <returns>String representation of WWN in HBA-API standard</returns>
         private string FormatWWN(Int64 WWN)
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::FormatWWN()");
             String strWWN = "";
             // The digits are lower case because Convert.ToString emits lower-case hex. Callers
@@ -667,7 +667,7 @@ namespace VirtualizationDLL
             m_Log.TraceInformation(
                 "CESXFcp::FormatWWN() - WWN After: {0}"
                 , strWWN);
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5,
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose,
                 "Finish CESXFcp::FormatWWN()");
             return strWWN;
         }

@@ -84,7 +84,7 @@ namespace VirtualizationDLL
         {
             m_Log = Log.GetLog();
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::CESXServerProxy()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::CESXServerProxy()");
 
             if (keepAliveTimer != null)
             {
@@ -93,7 +93,7 @@ namespace VirtualizationDLL
                 keepAliveTimer = null;
             }
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::CESXServerProxy()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::CESXServerProxy()");
         }
 
         // Destructor
@@ -107,9 +107,9 @@ namespace VirtualizationDLL
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::~CESXServerProxy()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::~CESXServerProxy()");
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::~CESXServerProxy()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::~CESXServerProxy()");
             #endregion // LOG
         }
 
@@ -123,14 +123,14 @@ namespace VirtualizationDLL
             Log log = Log.GetLog();
 
             #region LOG
-            log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::GetESXServerProxy()");
+            log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::GetESXServerProxy()");
             #endregion // LOG
 
             if (null == m_ThisProxy)
                 m_ThisProxy = new CESXServerProxy();
 
             #region LOG
-            log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::GetESXServerProxy()");
+            log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::GetESXServerProxy()");
             #endregion // LOG
 
             return m_ThisProxy;
@@ -139,7 +139,7 @@ namespace VirtualizationDLL
         public Boolean init()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::init()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::init()");
             #endregion // LOG
 
             try
@@ -170,12 +170,12 @@ namespace VirtualizationDLL
             }
             catch (Exception e)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::init() - Failed to Initialize the ESXServerProxy - ", e.Message);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::init() - Failed to Initialize the ESXServerProxy - ", e.Message);
                 throw e;
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::init()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::init()");
             #endregion // LOG
 
             return m_bConnection;
@@ -184,7 +184,7 @@ namespace VirtualizationDLL
         private void initializeLSILogicAdapters()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::initializeLSILogicAdapters()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::initializeLSILogicAdapters()");
             #endregion // LOG
 
             m_LSIList.Clear();
@@ -208,7 +208,7 @@ namespace VirtualizationDLL
             else
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "CESXServerProxy::initializeLSILogicAdapters() - Unable to get VM information.");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::initializeLSILogicAdapters() - Unable to get VM information.");
                 #endregion // LOG
             }
 
@@ -235,7 +235,7 @@ namespace VirtualizationDLL
                             Int32 nunitnumber = disk.unitNumber;
 
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Adding Virtual disk with controller key {0} unit number {1}", ncontroller.ToString(), nunitnumber.ToString());
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Adding Virtual disk with controller key {0} unit number {1}", ncontroller.ToString(), nunitnumber.ToString());
                             #endregion // LOG
 
                             nDiskCount++;
@@ -245,7 +245,7 @@ namespace VirtualizationDLL
                                 String strLunUuid = ((VirtualDiskRawDiskMappingVer1BackingInfo)disk.backing).lunUuid;
 
                                 #region LOG
-                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::initializeLSILogicAdapters() - adding controller '{0}' for LUN '{1}'", ncontroller, strLunUuid);
+                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::initializeLSILogicAdapters() - adding controller '{0}' for LUN '{1}'", ncontroller, strLunUuid);
                                 #endregion // LOG
 
                                 LunControllerList.Add(strLunUuid, ncontroller);
@@ -263,7 +263,7 @@ namespace VirtualizationDLL
                             lsi.nUnitNumber = (UInt32)ctr.unitNumber;
 
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Adding VirtualSCSIController with bus {0} unit number {1}", lsi.nBus.ToString(), lsi.nUnitNumber.ToString());
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Adding VirtualSCSIController with bus {0} unit number {1}", lsi.nBus.ToString(), lsi.nUnitNumber.ToString());
                             #endregion // LOG
 
                             m_LSIList.Add(nAdapterCount, lsi);
@@ -275,12 +275,12 @@ namespace VirtualizationDLL
             else
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "CESXServerProxy::initializeLSILogicAdapters() - Unable to get VM configuration information.");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::initializeLSILogicAdapters() - Unable to get VM configuration information.");
                 #endregion // LOG
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::initializeLSILogicAdapters()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::initializeLSILogicAdapters()");
             #endregion // LOG
         }
 
@@ -289,11 +289,11 @@ namespace VirtualizationDLL
         {
             Log log = Log.GetLog();
 
-            log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::ESXCertificateValidation()");
+            log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::ESXCertificateValidation()");
 
             if (Errors == SslPolicyErrors.None)
             {
-                log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::ESXCertificateValidation()");
+                log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::ESXCertificateValidation()");
                 return true;
             }
 
@@ -331,14 +331,14 @@ namespace VirtualizationDLL
                 }
             }
 
-            log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::ESXCertificateValidation()");
+            log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::ESXCertificateValidation()");
             return false;
         }
 
         private void CreateControllerKeyUnitNumberTable()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::CreateControllerKeyUnitNumberTable()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::CreateControllerKeyUnitNumberTable()");
             #endregion // LOG
 
             for (int i = 0; i < m_LSIList.Count; i++)
@@ -381,11 +381,11 @@ namespace VirtualizationDLL
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "the length of _controllerAvailableQueue is -- {0}", m_controllerAvailableQueue.Count.ToString());
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "the length of _controllerAvailableQueue is -- {0}", m_controllerAvailableQueue.Count.ToString());
             #endregion // LOG
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::CreateControllerKeyUnitNumberTable()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::CreateControllerKeyUnitNumberTable()");
             #endregion // LOG
         }
 
@@ -405,7 +405,7 @@ namespace VirtualizationDLL
         public bool Connect()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::Connect()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::Connect()");
             #endregion // LOG
 
             if (m_bConnection == true)
@@ -413,12 +413,12 @@ namespace VirtualizationDLL
 
             if (m_url == null || m_username == null || m_password == null)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "CESXServerProxy::Connect() - User credentials not set");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::Connect() - User credentials not set");
                 Exception e = new Exception("CESXServerProxy::Connect() - User credentials not set");
                 throw e;
             }
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::Connect() - User credentials being used: Username: {0} url: {1}", m_username, m_url);
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::Connect() - User credentials being used: Username: {0} url: {1}", m_username, m_url);
 
             // Added a certificate validation callback when connected to server: it logs any
             // certificate error and accepts only a certificate without one.
@@ -434,7 +434,7 @@ namespace VirtualizationDLL
             #region LOG
             int end = Environment.TickCount;
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::Connect() - Number of Milliseconds to create VimService: {0}", (end - start));
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::Connect() - Number of Milliseconds to create VimService: {0}", (end - start));
             #endregion // LOG
 
             m_VimService.Url = m_url;
@@ -451,13 +451,13 @@ namespace VirtualizationDLL
                 #region LOG
                 end = Environment.TickCount;
 
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::Connect() - Number of Milliseconds to connect: {0}", (end - start));
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::Connect() - Number of Milliseconds to connect: {0}", (end - start));
                 #endregion // LOG
 
                 m_ServiceContent.sessionManager.Login(m_username, m_password, null);
 
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Login successful");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Login successful");
                 #endregion // LOG
 
                 m_bConnection = true;
@@ -468,17 +468,17 @@ namespace VirtualizationDLL
             }
             catch (System.Web.Services.Protocols.SoapException soape)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::Connect() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::Connect() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
                 throw soape;
             }
             catch (Exception e)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::Connect() - Failed to connect to ESX server the exception is - {0}", e.Message);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::Connect() - Failed to connect to ESX server the exception is - {0}", e.Message);
                 throw e;
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::Connect()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::Connect()");
             #endregion // LOG
 
             return (m_bConnection);
@@ -486,7 +486,7 @@ namespace VirtualizationDLL
 
         public void Disconnect()
         {
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::Disconnect()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::Disconnect()");
 
             try
             {
@@ -498,24 +498,24 @@ namespace VirtualizationDLL
             }
             catch (Exception e)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::Disconnect() - Failed to disconnect to ESX server the exception is - {0}", e.Message);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::Disconnect() - Failed to disconnect to ESX server the exception is - {0}", e.Message);
                 throw e;
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::Disconnect()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::Disconnect()");
             #endregion // LOG
         }
 
         private void SendKeepAlive(Object state)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::SendKeepAlive()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::SendKeepAlive()");
             #endregion // LOG
 
             if (m_ServiceContent != null && m_bConnection)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "CESXServerProxy::SendKeepAlive() - getting current time");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXServerProxy::SendKeepAlive() - getting current time");
 
                 try
                 {
@@ -523,28 +523,28 @@ namespace VirtualizationDLL
                 }
                 catch (System.Web.Services.Protocols.SoapException soape)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "CESXServerProxy::SendKeepAlive() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::SendKeepAlive() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
                 }
                 catch (Exception e)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "CESXServerProxy::SendKeepAlive() - Caught Exception:\n\tName: {0}\n]tMessage: {1}\n]tTrace: {2}", e.GetType().Name, e.Message, e.StackTrace);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::SendKeepAlive() - Caught Exception:\n\tName: {0}\n]tMessage: {1}\n]tTrace: {2}", e.GetType().Name, e.Message, e.StackTrace);
                 }
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::SendKeepAlive()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::SendKeepAlive()");
             #endregion // LOG
         }
 
         private ObjectContent[] GetHostStorageSystem()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::GetHostStorageSystem()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::GetHostStorageSystem()");
             #endregion // LOG
 
             if (m_bConnection == false)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "CESXServerProxy::GetHostStorageSystem() - No connection");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::GetHostStorageSystem() - No connection");
                 return null;
             }
 
@@ -596,19 +596,19 @@ namespace VirtualizationDLL
                 fSpec.propSet = new PropertySpec[] { pSpec };
 
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::GetHostStorageSystem()");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::GetHostStorageSystem()");
                 #endregion // LOG
 
                 return (m_ServiceContent.propertyCollector.RetrieveProperties(new PropertyFilterSpec[] { fSpec }));
             }
             catch (System.Web.Services.Protocols.SoapException soape)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::GetHostStorageSystem() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::GetHostStorageSystem() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
                 throw soape;
             }
             catch (Exception e)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::GetHostStorageSystem() - Caught Exception:\n\tName: {0}\n]tMessage: {1}\n]tTrace: {2}", e.GetType().Name, e.Message, e.StackTrace);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::GetHostStorageSystem() - Caught Exception:\n\tName: {0}\n]tMessage: {1}\n]tTrace: {2}", e.GetType().Name, e.Message, e.StackTrace);
                 throw e;
             }
         }
@@ -616,7 +616,7 @@ namespace VirtualizationDLL
         public void RescanAndRefreshHBAInformation()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::RescanAndRefreshHBAInformation()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::RescanAndRefreshHBAInformation()");
             #endregion // LOG
 
             ObjectContent[] objectContent = GetHostStorageSystem();
@@ -639,7 +639,7 @@ namespace VirtualizationDLL
                     #region LOG
                     int end = Environment.TickCount;
 
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::RescanAndRefreshHBAInformation() - Number of Milliseconds to rescan: {0}", (end - start));
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Number of Milliseconds to rescan: {0}", (end - start));
                     #endregion // LOG
 
                     // Update the Adapter information
@@ -677,7 +677,7 @@ namespace VirtualizationDLL
                             m_FcpAdapterList.Add(nCount_FCP_HBA, fcHba);
 
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added FCP HBA ({0}) to adapter list at index [{1}]", ((HostHostBusAdapter)(HostFibreChannelHba)m_FcpAdapterList[nCount_FCP_HBA]).key, nCount_FCP_HBA);
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added FCP HBA ({0}) to adapter list at index [{1}]", ((HostHostBusAdapter)(HostFibreChannelHba)m_FcpAdapterList[nCount_FCP_HBA]).key, nCount_FCP_HBA);
                             #endregion // LOG
 
                             nCount_FCP_HBA++;
@@ -693,7 +693,7 @@ namespace VirtualizationDLL
                             m_ISCSIAdapterList.Add(nCount_iSCSI_HBA, iSCSIHba);
 
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added iSCSI HBA ({0}) to adapter list at index [{1}]", ((HostHostBusAdapter)(HostInternetScsiHba)m_ISCSIAdapterList[nCount_iSCSI_HBA]).key, nCount_iSCSI_HBA);
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added iSCSI HBA ({0}) to adapter list at index [{1}]", ((HostHostBusAdapter)(HostInternetScsiHba)m_ISCSIAdapterList[nCount_iSCSI_HBA]).key, nCount_iSCSI_HBA);
                             #endregion // LOG
 
                             nCount_iSCSI_HBA++;
@@ -712,25 +712,25 @@ namespace VirtualizationDLL
                         m_LunList.Add(scsiLun.uuid, scsiLun); // scsiLUN[j].uuid is unique and hence used.
 
                         #region LOG
-                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added Scsi LUN ({0}) to lun list at index [{1}]", ((HostDevice)(ScsiLun)m_LunList[scsiLun.uuid]).deviceName, scsiLun.uuid);
+                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added Scsi LUN ({0}) to lun list at index [{1}]", ((HostDevice)(ScsiLun)m_LunList[scsiLun.uuid]).deviceName, scsiLun.uuid);
                         #endregion // LOG
                     }
                 }
                 catch (System.Web.Services.Protocols.SoapException soape)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::RescanAndRefreshHBAInformation() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::RescanAndRefreshHBAInformation() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
                     throw soape;
                 }
                 catch (Exception e)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::RescanAndRefreshHBAInformation() - Caught Exception:\n\tName: {0}\n]tMessage: {1}\n]tTrace: {2}", e.GetType().Name, e.Message, e.StackTrace);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::RescanAndRefreshHBAInformation() - Caught Exception:\n\tName: {0}\n]tMessage: {1}\n]tTrace: {2}", e.GetType().Name, e.Message, e.StackTrace);
                     throw e;
                 }
             }
             else
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::RescanAndRefreshHBAInformation() - Failed to get HostStorageSystem");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::RescanAndRefreshHBAInformation() - Failed to get HostStorageSystem");
                 #endregion // LOG
 
                 Exception e = new Exception("CESXServerProxy::RescanAndRefreshHBAInformation() - Failed to get HostStorageSystem");
@@ -738,14 +738,14 @@ namespace VirtualizationDLL
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::RescanAndRefreshHBAInformation()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::RescanAndRefreshHBAInformation()");
             #endregion // LOG
         }
 
         public void RescanHba(string strHbaName)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::RescanHba()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::RescanHba()");
             #endregion // LOG
 
             ObjectContent[] objectContent = GetHostStorageSystem();
@@ -768,24 +768,24 @@ namespace VirtualizationDLL
                     #region LOG
                     int end = Environment.TickCount;
 
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::RescanAndRefreshHBAInformation() - Number of Milliseconds to rescan: {0}", (end - start));
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Number of Milliseconds to rescan: {0}", (end - start));
                     #endregion // LOG
                 }
                 catch (System.Web.Services.Protocols.SoapException soape)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::RescanHba() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::RescanHba() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: {2}\n\tCode: {3}\n\tXML Detail: {4}", soape.Message, soape.Detail, soape.Actor, soape.Code, soape.Detail.OuterXml);
                     throw soape;
                 }
                 catch (Exception e)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::RescanHba() - Caught Exception:\n\tName: {0}\n]tMessage: {1}\n]tTrace: {2}", e.GetType().Name, e.Message, e.StackTrace);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::RescanHba() - Caught Exception:\n\tName: {0}\n]tMessage: {1}\n]tTrace: {2}", e.GetType().Name, e.Message, e.StackTrace);
                     throw e;
                 }
             }
             else
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::RescanHba() - Failed to get HostStorageSystem");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanHba() - Failed to get HostStorageSystem");
                 #endregion // LOG
 
                 Exception e = new Exception("CESXServerProxy::RescanHba() - Failed to get HostStorageSystem");
@@ -793,7 +793,7 @@ namespace VirtualizationDLL
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::RescanHba()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::RescanHba()");
             #endregion // LOG
         }
 
@@ -801,7 +801,7 @@ namespace VirtualizationDLL
         private void ReadUserCredentialsFromRegistry()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::ReadRegistry()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::ReadRegistry()");
             #endregion // LOG
 
             try
@@ -822,19 +822,19 @@ namespace VirtualizationDLL
                 else
                 {
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::ReadRegistry() - Could not read the user credentials from the registry ");
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::ReadRegistry() - Could not read the user credentials from the registry ");
                     #endregion // LOG
                 }
             }
             catch (Exception e)
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::ReadRegistry() - Could not read the user credentials from the registry {0}", e.Message);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::ReadRegistry() - Could not read the user credentials from the registry {0}", e.Message);
                 #endregion // LOG
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::ReadRegistry()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::ReadRegistry()");
             #endregion // LOG
         }
 
@@ -842,16 +842,16 @@ namespace VirtualizationDLL
         private bool GetLunInformation(UInt32 LUN_id, String strInitiator, ref string strDeviceName, ref string strLUNuuid)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::GetLunInformation()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::GetLunInformation()");
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The incoming lun id is {0}+  initiator name is{1}", LUN_id, strInitiator);
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The incoming lun id is {0}+  initiator name is{1}", LUN_id, strInitiator);
             #endregion // LOG
 
             //Get LUN
             ObjectContent[] objectContent = GetHostStorageSystem();
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Gor the Host Storage System");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Gor the Host Storage System");
             #endregion // LOG
 
             if (objectContent != null)
@@ -884,7 +884,7 @@ namespace VirtualizationDLL
                                 if (0 == strInitiator.CompareTo(FormatWWN(fcHba.portWorldWideName)))
                                 {
                                     #region LOG
-                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "HBA Device name is {0}", ((HostHostBusAdapter)fcHba).device);
+                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "HBA Device name is {0}", ((HostHostBusAdapter)fcHba).device);
                                     #endregion // LOG
 
                                     strDeviceFound = ((HostHostBusAdapter)fcHba).device;
@@ -901,7 +901,7 @@ namespace VirtualizationDLL
                             string strSearchString = targetlun.canonicalName;
 
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Comparing the GetLUNINformation for lun {0}", scsiLUN[counter].canonicalName);
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Comparing the GetLUNINformation for lun {0}", scsiLUN[counter].canonicalName);
                             #endregion // LOG
 
                             string[] astrWWN = strSearchString.Split(':');
@@ -918,7 +918,7 @@ namespace VirtualizationDLL
                                     strDeviceName = strSearchString;
                                     strDeviceName = strDeviceName + ":0";
                                     #region LOG
-                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The DeviceName is {0}", strDeviceName);
+                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The DeviceName is {0}", strDeviceName);
                                     #endregion // LOG
                                     strLUNuuid = targetlun.uuid;
                                     return true;
@@ -927,7 +927,7 @@ namespace VirtualizationDLL
                         }
 
                         #region LOG
-                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Lun not found, sleep for {0} sec and try again", WAITING_TIME.ToString());
+                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Lun not found, sleep for {0} sec and try again", WAITING_TIME.ToString());
                         #endregion // LOG
 
                         Thread.Sleep(WAITING_TIME);
@@ -935,18 +935,18 @@ namespace VirtualizationDLL
                 }
                 catch (System.Web.Services.Protocols.SoapException soape)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught SoapException in GetLunInformation() -  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught SoapException in GetLunInformation() -  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
                     throw soape;
                 }
                 catch (Exception e)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught Exception :in GetLunInformation()  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught Exception :in GetLunInformation()  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
                     throw e;
                 }
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::GetLunInformation()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::GetLunInformation()");
             #endregion // LOG
 
             return false;
@@ -956,16 +956,16 @@ namespace VirtualizationDLL
         {
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::GetDeleteLunInformation()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::GetDeleteLunInformation()");
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The incoming lun id is {0}+  initiator name is{1}", LUN_id, strInitiator);
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The incoming lun id is {0}+  initiator name is{1}", LUN_id, strInitiator);
             #endregion // LOG
 
             //Get LUN
             ObjectContent[] objectContent = GetHostStorageSystem();
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Gor the Host Storage System");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Gor the Host Storage System");
             #endregion // LOG
 
             if (objectContent != null)
@@ -973,7 +973,7 @@ namespace VirtualizationDLL
                 try
                 {
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "------------Before rescan --------------------");
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "------------Before rescan --------------------");
                     #endregion // LOG
 
                     // Rescan is neccessary - otherwise the dynamic changes will not take effect in the object
@@ -982,7 +982,7 @@ namespace VirtualizationDLL
                     m_ServiceContent.Service.RescanAllHba(storageSystem);
 
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "----------------- rescanned all HBA ---------------");
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "----------------- rescanned all HBA ---------------");
                     #endregion // LOG
 
                     ObjectContent[] depList = GetObjectProperties(storageSystem, new string[] { "storageDeviceInfo" });
@@ -1003,7 +1003,7 @@ namespace VirtualizationDLL
                             if (0 == strInitiator.CompareTo(FormatWWN(fcHba.portWorldWideName)))
                             {
                                 #region LOG
-                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "HBA Device name is {0}", ((HostHostBusAdapter)fcHba).device);
+                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "HBA Device name is {0}", ((HostHostBusAdapter)fcHba).device);
                                 #endregion // LOG
                                 strDeviceFound = ((HostHostBusAdapter)fcHba).device;
                             }
@@ -1019,7 +1019,7 @@ namespace VirtualizationDLL
                         string strSearchString = targetlun.canonicalName;
 
                         #region LOG
-                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Comparing the DeleteLunInformation for lun {0}", scsiLUN[counter].canonicalName);
+                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Comparing the DeleteLunInformation for lun {0}", scsiLUN[counter].canonicalName);
                         #endregion // LOG
 
                         string[] astrWWN = strSearchString.Split(':');
@@ -1033,7 +1033,7 @@ namespace VirtualizationDLL
                                     strDeviceName = strSearchString;
                                     strDeviceName = strDeviceName + ":0";
                                     #region LOG
-                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The DeviceName is {0}", strDeviceName);
+                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The DeviceName is {0}", strDeviceName);
                                     #endregion // LOG
                                     strLUNuuid = targetlun.uuid;
                                     return true;
@@ -1044,18 +1044,18 @@ namespace VirtualizationDLL
                 }
                 catch (System.Web.Services.Protocols.SoapException soape)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught SoapException in GetDeleteLunInformation() -  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught SoapException in GetDeleteLunInformation() -  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
                     throw soape;
                 }
                 catch (Exception e)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught Exception :in GetDeleteLunInformation()  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught Exception :in GetDeleteLunInformation()  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
                     throw e;
                 }
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::GetDeleteLunInformation()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::GetDeleteLunInformation()");
             #endregion // LOG
 
             return false;
@@ -1064,9 +1064,9 @@ namespace VirtualizationDLL
         private bool CheckForLUNAvailability(ref ScsiLun lun)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "CheckForLUNAvailability()-- START");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CheckForLUNAvailability()-- START");
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The lun information is {0}+ {1} + {2}+{3}", lun.canonicalName, lun.deviceName, lun.uuid, lun.vendor);
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The lun information is {0}+ {1} + {2}+{3}", lun.canonicalName, lun.deviceName, lun.uuid, lun.vendor);
             #endregion // LOG
 
             // Get the LSI Adapter Information from the VM
@@ -1097,9 +1097,9 @@ namespace VirtualizationDLL
                                 if (strLunUuid.Contains(lun.uuid))
                                 {
                                     #region LOG
-                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "The Lun is not available");
+                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "The Lun is not available");
 
-                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "CheckForLUNAvailability()-- END");
+                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CheckForLUNAvailability()-- END");
                                     #endregion // LOG
 
                                     return true;
@@ -1112,12 +1112,12 @@ namespace VirtualizationDLL
             else
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "Unable to check for lun Avaialability.");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "Unable to check for lun Avaialability.");
                 #endregion // LOG
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "CheckForLUNAvailability()-- END");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CheckForLUNAvailability()-- END");
             #endregion // LOG
 
             return false;
@@ -1126,7 +1126,7 @@ namespace VirtualizationDLL
         private ObjectContent[] GetVirtualMachines()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::GetVirtualMachines()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::GetVirtualMachines()");
             #endregion // LOG
 
             if (m_ServiceContent == null)
@@ -1171,19 +1171,19 @@ namespace VirtualizationDLL
                 fSpec.propSet = new PropertySpec[] { pSpec };
 
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::GetVirtualMachines()");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::GetVirtualMachines()");
                 #endregion // LOG
 
                 return (m_ServiceContent.propertyCollector.RetrieveProperties(new PropertyFilterSpec[] { fSpec }));
             }
             catch (System.Web.Services.Protocols.SoapException soape)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught SoapException -in GetVirtualMachines()  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught SoapException -in GetVirtualMachines()  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
                 throw soape;
             }
             catch (Exception e)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught Exception :in GetVirtualMachines()  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught Exception :in GetVirtualMachines()  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
                 throw e;
             }
         }
@@ -1192,14 +1192,14 @@ namespace VirtualizationDLL
         private void SetThisVM()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::SetThisVM()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::SetThisVM()");
             #endregion // LOG
 
             // Get a list of the Registered VMs
             ObjectContent[] dcList = GetVirtualMachines();
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Got the Virtual machines");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Got the Virtual machines");
             #endregion // LOG
 
             if (dcList.Length > 0)
@@ -1210,7 +1210,7 @@ namespace VirtualizationDLL
                     String machineName = Environment.MachineName;
 
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "the current machine name is {0}", machineName);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "the current machine name is {0}", machineName);
                     #endregion // LOG
 
                     // For all the Virtual Machines
@@ -1223,7 +1223,7 @@ namespace VirtualizationDLL
                         if ((ocnDetail.guest.hostName != null) && ocnDetail.guest.hostName.ToLower().Contains(machineName.ToLower()))
                         {
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Got the virtual machine");
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Got the virtual machine");
                             #endregion // LOG
 
                             // Store the VM
@@ -1233,24 +1233,24 @@ namespace VirtualizationDLL
                 }
                 catch (System.Web.Services.Protocols.SoapException soape)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught SoapException in SetThisVM() - Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught SoapException in SetThisVM() - Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
                     throw soape;
                 }
                 catch (Exception e)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught Exception : in SetThisVM() - Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught Exception : in SetThisVM() - Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
                     throw e;
                 }
             }
             else
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "CESXServerProxy::SetThisVM() - Unable to get VMs.");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::SetThisVM() - Unable to get VMs.");
                 #endregion // LOG
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::SetThisVM()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::SetThisVM()");
             #endregion // LOG
         }
 
@@ -1258,15 +1258,15 @@ namespace VirtualizationDLL
                                 String strInitiator, ref UInt32 nControllerKey)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::AddVirtualDisk()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::AddVirtualDisk()");
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The incoming lun id is {0}+ size is {1}+ initiator name is{2}", LUN_id, nSizeInKB, strInitiator);
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The incoming lun id is {0}+ size is {1}+ initiator name is{2}", LUN_id, nSizeInKB, strInitiator);
             #endregion // LOG
 
             if (m_controllerAvailableQueue.Count == 0)
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "CESXServerProxy::AddVirtualDisk() - There are no available SCSI controllers.");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::AddVirtualDisk() - There are no available SCSI controllers.");
                 #endregion // LOG
 
                 COMException e = new COMException("There are no available SCSI controllers.");
@@ -1294,7 +1294,7 @@ namespace VirtualizationDLL
                 if (GetLunInformation(LUN_id, strInitiator, ref strDevicename, ref strLunUuid) != true)
                 {
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "GetLunInformation returned invalid entries ");
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "GetLunInformation returned invalid entries ");
                     #endregion // LOG
 
                     Exception e = new Exception("Error Adding Raw Device Mapping - could not find a lun for the specified initiator");
@@ -1302,13 +1302,13 @@ namespace VirtualizationDLL
                 }
 
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The Device name is {0}+ LUN uuid {1}", strDevicename, strLunUuid);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The Device name is {0}+ LUN uuid {1}", strDevicename, strLunUuid);
                 #endregion // LOG
 
                 if (strDevicename == "")
                 {
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The Device name is NULL");
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The Device name is NULL");
                     #endregion // LOG
                 }
 
@@ -1322,7 +1322,7 @@ namespace VirtualizationDLL
                 rdm.deviceName = str_devicename + strDevicename;
 
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The DeviceName is {0}", rdm.deviceName);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The DeviceName is {0}", rdm.deviceName);
                 #endregion // LOG
 
                 rdm.fileName = "";
@@ -1340,9 +1340,9 @@ namespace VirtualizationDLL
                 ControllerNumber ctrlNumber = (ControllerNumber)m_controllerAvailableQueue.Dequeue();
 
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The length of _controllerAvailableQueue is -- {0}", m_controllerAvailableQueue.Count.ToString());
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The length of _controllerAvailableQueue is -- {0}", m_controllerAvailableQueue.Count.ToString());
 
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Adding Virtual disk with controller key {0} unit number {1}", ctrlNumber.nControllerKey.ToString(), ctrlNumber.nUnitNumber.ToString());
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Adding Virtual disk with controller key {0} unit number {1}", ctrlNumber.nControllerKey.ToString(), ctrlNumber.nUnitNumber.ToString());
                 #endregion // LOG
 
                 spec.deviceChange[0].device.controllerKey = ctrlNumber.nControllerKey;
@@ -1355,7 +1355,7 @@ namespace VirtualizationDLL
                 spec.deviceChange[0].device.unitNumber = ctrlNumber.nUnitNumber;
 
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The unit number is{0}", ctrlNumber.nUnitNumber);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The unit number is{0}", ctrlNumber.nUnitNumber);
                 #endregion // LOG
 
                 spec.deviceChange[0].device.unitNumberSpecified = true;
@@ -1365,7 +1365,7 @@ namespace VirtualizationDLL
                 while (tryCounter > 0)
                 {
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::AddVirtualDisk() - Attempt #{0}", tryCounter);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::AddVirtualDisk() - Attempt #{0}", tryCounter);
                     #endregion // LOG
 
                     ManagedObjectReference mor_Task = null;
@@ -1375,7 +1375,7 @@ namespace VirtualizationDLL
                     if (mor_Task != null)
                     {
                         #region LOG
-                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Got Valid Task Reference for ReconfigVM_Task -- AddVirtualDisk");
+                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Got Valid Task Reference for ReconfigVM_Task -- AddVirtualDisk");
                         #endregion // LOG
 
                         // Wait for the Reconfigure task to finish
@@ -1385,12 +1385,12 @@ namespace VirtualizationDLL
                         if (result[0].Equals(TaskInfoState.success))
                         {
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::AddVirtualDisk() - adding controller '{0}' for LUN '{1}and LUN_ID {2}'", nControllerKey, strLunUuid, LUN_id);
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::AddVirtualDisk() - adding controller '{0}' for LUN '{1}and LUN_ID {2}'", nControllerKey, strLunUuid, LUN_id);
                             #endregion // LOG
                             LunControllerList.Add(strLunUuid, (int)nControllerKey);
 
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Successful disk add for VM");
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Successful disk add for VM");
                             #endregion // LOG
 
                             tryCounter = 0;
@@ -1400,7 +1400,7 @@ namespace VirtualizationDLL
                             LocalizedMethodFault fault = (LocalizedMethodFault)result[1];
 
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::AddVirtualDisk() := Failed disk add for VM: {0}", fault.localizedMessage);
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::AddVirtualDisk() := Failed disk add for VM: {0}", fault.localizedMessage);
                             #endregion // LOG
 
                             if (tryCounter == 1)
@@ -1419,24 +1419,24 @@ namespace VirtualizationDLL
             }// try
             catch (System.Web.Services.Protocols.SoapException soape)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught SoapException -in AddVirtualDisk() -  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught SoapException -in AddVirtualDisk() -  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
                 throw soape;
             }
             catch (Exception e)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught Exception :in AddVirtualDisk() -  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught Exception :in AddVirtualDisk() -  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
                 throw e;
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::AddVirtualDisk()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::AddVirtualDisk()");
             #endregion // LOG
         }
 
         public void DeleteVirtualDisk(UInt32 controller_id, string strInitiatorName, UInt32 LUN_id)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::DeleteVirtualDisk()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::DeleteVirtualDisk()");
             #endregion // LOG
 
             // Get LUN information
@@ -1445,7 +1445,7 @@ namespace VirtualizationDLL
             if (GetDeleteLunInformation(LUN_id, strInitiatorName, ref strDevicename, ref strLunUuid) != true)
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "GetDeleteLunInformation returned invalid entries ");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "GetDeleteLunInformation returned invalid entries ");
                 #endregion // LOG
 
                 Exception e = new Exception("Error Deleting Raw Device Mapping - could not find the Raw Device mapping on ESX Server");
@@ -1454,14 +1454,14 @@ namespace VirtualizationDLL
 
             if (strLunUuid == "")
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 2, "Unable to find LUN on server()");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Error, "Unable to find LUN on server()");
 
                 Exception e = new Exception("Unable to find LUN on server");
                 throw e;
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "CESXServerProxy::DeleteVirtualDisk() - Lun info is device name {0} + lun uuid {1} + LUN ID {2}", strDevicename, strLunUuid, LUN_id);
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::DeleteVirtualDisk() - Lun info is device name {0} + lun uuid {1} + LUN ID {2}", strDevicename, strLunUuid, LUN_id);
             #endregion // LOG
 
 
@@ -1474,7 +1474,7 @@ namespace VirtualizationDLL
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::DeleteVirtualDisk()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::DeleteVirtualDisk()");
             #endregion // LOG
         }
 
@@ -1483,9 +1483,9 @@ namespace VirtualizationDLL
             bool bresult = false;
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::DeleteRawDeviceMapping()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::DeleteRawDeviceMapping()");
 
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The input params are device name = {0}, input LUN UUID {1}", strInputDeviceName, strInputLUNuuid);
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The input params are device name = {0}, input LUN UUID {1}", strInputDeviceName, strInputLUNuuid);
             #endregion // LOG
 
             // Get the LSI Adapter Information from the VM
@@ -1507,7 +1507,7 @@ namespace VirtualizationDLL
             {
                 bresult = false;
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, 2, "CESXServerProxy::DeletRawdeviceMapping() - Unable to get VM information.");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::DeletRawdeviceMapping() - Unable to get VM information.");
                 #endregion // LOG
 
                 return bresult;
@@ -1528,7 +1528,7 @@ namespace VirtualizationDLL
                     for (int i = 0; i < device.Length; i++)
                     {
                         #region LOG
-                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "inside for loop count = {0}", i);
+                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "inside for loop count = {0}", i);
                         #endregion // LOG
 
                         if (device[i].GetType().Name.IndexOf("VirtualDisk") >= 0)
@@ -1549,15 +1549,15 @@ namespace VirtualizationDLL
                                 String strLunUuid = rdm.lunUuid;
 
                                 #region LOG
-                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The VirtualDiskRawDiskMappingVer1BackingInfo BackingFileName is  {0}", strBackingFileName);
+                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The VirtualDiskRawDiskMappingVer1BackingInfo BackingFileName is  {0}", strBackingFileName);
 
-                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The strCompMode is  {0}", strCompMode);
+                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The strCompMode is  {0}", strCompMode);
 
-                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The strDevName is {0}", strDevName);
+                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The strDevName is {0}", strDevName);
 
-                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The strLunUuid is {0}", strLunUuid);
+                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The strLunUuid is {0}", strLunUuid);
 
-                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The Controller number and unit number of the RDM is {0}+ {1}", disk.controllerKey, disk.unitNumber);
+                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The Controller number and unit number of the RDM is {0}+ {1}", disk.controllerKey, disk.unitNumber);
                                 #endregion // LOG
 
                                 if (strDevName == strInputDeviceName && strLunUuid == strInputLUNuuid)
@@ -1581,7 +1581,7 @@ namespace VirtualizationDLL
                                     if (mor_Task != null)
                                     {
                                         #region LOG
-                                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "Got Valid Task Reference");
+                                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Got Valid Task Reference");
                                         #endregion // LOG
 
                                         // Wait for the Reconfigure task to finish
@@ -1636,7 +1636,7 @@ namespace VirtualizationDLL
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::DeleteRawDeviceMapping()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::DeleteRawDeviceMapping()");
             #endregion // LOG
 
             return bresult;
@@ -1645,7 +1645,7 @@ namespace VirtualizationDLL
         public void AddStaticiSCSITarget(string hba, HostInternetScsiHbaStaticTarget[] targets)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::AddStaticiSCSITarget()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::AddStaticiSCSITarget()");
             #endregion // LOG
 
             ObjectContent[] objectContent = GetHostStorageSystem();
@@ -1659,33 +1659,33 @@ namespace VirtualizationDLL
                 }
                 catch (System.Web.Services.Protocols.SoapException soape)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught SoapException in AddStaticiSCSITarget() -  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught SoapException in AddStaticiSCSITarget() -  Actor : " + soape.Actor + " Code : " + soape.Code + " Detail XML : " + soape.Detail.OuterXml);
                     throw soape;
                 }
                 catch (Exception e)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught Exception :in AddStaticiSCSITarget()  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught Exception :in AddStaticiSCSITarget()  Name : " + e.GetType().Name + " Message : " + e.Message + " Trace : " + e.StackTrace);
                     throw e;
                 }
             }
             else
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::AddStaticiSCSITarget() - Unable to get HostStorageSystem object, throwing exception");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::AddStaticiSCSITarget() - Unable to get HostStorageSystem object, throwing exception");
                 #endregion // LOG
 
                 throw new Exception("Unable to get HostStorageSystem object");
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::AddStaticiSCSITarget()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::AddStaticiSCSITarget()");
             #endregion // LOG
         }
 
         public void RemoveStaticiSCSITarget(string hba, HostInternetScsiHbaStaticTarget[] targets)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::RemoveStaticiSCSITarget()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::RemoveStaticiSCSITarget()");
             #endregion // LOG
 
             ObjectContent[] objectContent = GetHostStorageSystem();
@@ -1699,33 +1699,33 @@ namespace VirtualizationDLL
                 }
                 catch (System.Web.Services.Protocols.SoapException soape)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught SoapException in RemoveStaticiSCSITarget() - Actor : {0} Code : {1} Detail XML : {2}", soape.Actor, soape.Code, soape.Detail.OuterXml);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught SoapException in RemoveStaticiSCSITarget() - Actor : {0} Code : {1} Detail XML : {2}", soape.Actor, soape.Code, soape.Detail.OuterXml);
                     throw soape;
                 }
                 catch (Exception e)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught Exception :in RemoveStaticiSCSITarget() Name : {0} Message : {1} Trace : {2}", e.GetType().Name, e.Message, e.StackTrace);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught Exception :in RemoveStaticiSCSITarget() Name : {0} Message : {1} Trace : {2}", e.GetType().Name, e.Message, e.StackTrace);
                     throw e;
                 }
             }
             else
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::RemoveStaticiSCSITarget() - Unable to get HostStorageSystem object, throwing exception");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::RemoveStaticiSCSITarget() - Unable to get HostStorageSystem object, throwing exception");
                 #endregion // LOG
 
                 throw new Exception("Unable to get HostStorageSystem object");
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::RemoveStaticiSCSITarget()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::RemoveStaticiSCSITarget()");
             #endregion // LOG
         }
 
         public void UpdateiScsiAuthenticationProperties(string hba, HostInternetScsiHbaAuthenticationProperties authProps)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::UpdateiScsiAuthenticationProperties()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::UpdateiScsiAuthenticationProperties()");
             #endregion // LOG
             ObjectContent[] objectContent = GetHostStorageSystem();
 
@@ -1738,33 +1738,33 @@ namespace VirtualizationDLL
                 }
                 catch (System.Web.Services.Protocols.SoapException soape)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught SoapException in UpdateiScsiAuthenticationProperties() - Actor : {0} Code : {1} Detail XML : {2}", soape.Actor, soape.Code, soape.Detail.OuterXml);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught SoapException in UpdateiScsiAuthenticationProperties() - Actor : {0} Code : {1} Detail XML : {2}", soape.Actor, soape.Code, soape.Detail.OuterXml);
                     throw soape;
                 }
                 catch (Exception e)
                 {
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "Caught Exception :in UpdateiScsiAuthenticationProperties() Name : {0} Message : {1} Trace : {2}", e.GetType().Name, e.Message, e.StackTrace);
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "Caught Exception :in UpdateiScsiAuthenticationProperties() Name : {0} Message : {1} Trace : {2}", e.GetType().Name, e.Message, e.StackTrace);
                     throw e;
                 }
             }
             else
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::UpdateiScsiAuthenticationProperties() - Unable to get HostStorageSystem object, throwing exception");
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::UpdateiScsiAuthenticationProperties() - Unable to get HostStorageSystem object, throwing exception");
                 #endregion // LOG
 
                 throw new Exception("Unable to get HostStorageSystem object");
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::UpdateiScsiAuthenticationProperties()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::UpdateiScsiAuthenticationProperties()");
             #endregion // LOG
         }
 
         private int GetControllerKey(UInt32 ncontroller_id)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::GetControllerKey()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::GetControllerKey()");
             #endregion // LOG
 
             // Get the LSI Adapter Information from the VM
@@ -1820,7 +1820,7 @@ namespace VirtualizationDLL
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::GetControllerKey()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::GetControllerKey()");
             #endregion // LOG
 
             return 0;
@@ -1862,7 +1862,7 @@ namespace VirtualizationDLL
         private void DeleteScsicontrollerAndChannel(int inController, int inUnitNumber)
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The size of avail controller Queue is {0}", m_controllerAvailableQueue.Count.ToString());
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The size of avail controller Queue is {0}", m_controllerAvailableQueue.Count.ToString());
             #endregion // LOG
 
             bool bFound = false;
@@ -1874,21 +1874,21 @@ namespace VirtualizationDLL
                     ctrNumber.nUnitNumber == inUnitNumber)
                 {
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The key is removed");
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The key is removed");
                     #endregion // LOG
                     bFound = true;
                 }
                 else
                 {
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The key is not removed");
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The key is not removed");
                     #endregion // LOG
                     m_controllerAvailableQueue.Enqueue(ctrNumber);
                 }
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "The size of avail controller Queue is {0}", m_controllerAvailableQueue.Count.ToString());
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The size of avail controller Queue is {0}", m_controllerAvailableQueue.Count.ToString());
             #endregion // LOG
         }
 
@@ -1904,7 +1904,7 @@ namespace VirtualizationDLL
         private string DecryptPassword()
         {
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CESXServerProxy::DecryptPassword()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXServerProxy::DecryptPassword()");
             #endregion // LOG
 
             string strPassword = null;
@@ -1927,12 +1927,12 @@ namespace VirtualizationDLL
             catch (System.Exception e)
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CVirtualMachine::DecryptPassword() - Decrypt Failed {0}", e.Message);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CVirtualMachine::DecryptPassword() - Decrypt Failed {0}", e.Message);
                 #endregion // LOG
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CESXServerProxy::DecryptPassword()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXServerProxy::DecryptPassword()");
             #endregion // LOG
 
             return strPassword;
@@ -1942,7 +1942,7 @@ namespace VirtualizationDLL
         {
             bool bESXGuestOS = false;
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Start CVirtualMachine::ValidateGuestOS()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CVirtualMachine::ValidateGuestOS()");
             #endregion // LOG
 
             try
@@ -1966,21 +1966,21 @@ namespace VirtualizationDLL
                     bESXGuestOS = false;
 
                     #region LOG
-                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, 4, "This is not a VMware Esx Server Guest OS");
+                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "This is not a VMware Esx Server Guest OS");
                     #endregion // LOG
                 }
             }
             catch (System.Exception e)
             {
                 #region LOG
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CVirtualMachine::ValidateGuestOS()- Failed to read the registry entry for ESX flag -- The exception message is - {0}", e.Message);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CVirtualMachine::ValidateGuestOS()- Failed to read the registry entry for ESX flag -- The exception message is - {0}", e.Message);
                 #endregion // LOG
 
                 throw e;
             }
 
             #region LOG
-            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, 5, "Finish CVirtualMachine::ValidateGuestOS()");
+            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::ValidateGuestOS()");
             #endregion // LOG
 
             return (bESXGuestOS);
@@ -1996,7 +1996,7 @@ namespace VirtualizationDLL
             }
             catch (System.Exception e)
             {
-                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, 1, "CESXServerProxy::getVersionInfo()- Failed to get the version Info- The exception message is -", e.Message);
+                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::getVersionInfo()- Failed to get the version Info- The exception message is -", e.Message);
                 throw e;
             }
         }

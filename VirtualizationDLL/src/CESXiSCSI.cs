@@ -48,8 +48,8 @@ namespace VirtualizationDLL
         {
             m_Log = Log.GetLog();
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::CESXiSCSI()");
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::CESXiSCSI()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::CESXiSCSI()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::CESXiSCSI()");
         }
         //***********************************
         // Destructor:
@@ -63,8 +63,8 @@ namespace VirtualizationDLL
         //***********************************
         ~CESXiSCSI()
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::~CESXiSCSI()");
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::~CESXiSCSI()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::~CESXiSCSI()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::~CESXiSCSI()");
         }
         //***********************************
         // Method: initialize
@@ -80,7 +80,7 @@ namespace VirtualizationDLL
         //       of the initialization.
         public bool initialize()
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::initialize()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::initialize()");
 
             // add a trace listener that writes to the console, once for all calls
             if (System.Diagnostics.Debug.Listeners["CESXiSCSIConsole"] == null)
@@ -112,10 +112,10 @@ namespace VirtualizationDLL
             }
             catch (Exception xc)
             {
-                m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::initialize() - Caught Exception:\n\tMessage: {0}", xc.Message);
+                m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::initialize() - Caught Exception:\n\tMessage: {0}", xc.Message);
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::initialize()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::initialize()");
 
             return bRet;
         }
@@ -131,20 +131,20 @@ namespace VirtualizationDLL
         //***********************************
         public bool IsLoaded()
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::IsLoaded()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::IsLoaded()");
 
             // This throws if initialize has not set m_Proxy. Every method that uses m_Proxy has
             // the same precondition.
             if (m_Proxy.iSCSIAdapterList.Count > 0)
             {
-                m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::IsLoaded() - Number of adapeters {0}", m_Proxy.iSCSIAdapterList.Count);
+                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::IsLoaded() - Number of adapeters {0}", m_Proxy.iSCSIAdapterList.Count);
 
                 return true;
             }
             else 
             {
                 m_Log.TraceInformation("CESXiSCSI::IsLoaded() - No adapters loaded");
-                m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::IsLoaded()");
+                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::IsLoaded()");
                 return false;
             }
 
@@ -161,11 +161,11 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 GetNumberOfAdapters()
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::GetNumberOfAdapters()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::GetNumberOfAdapters()");
 
             m_Log.TraceInformation("Adapters count: {0}", (UInt32)m_Proxy.iSCSIAdapterList.Count);
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::GetNumberOfAdapters()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetNumberOfAdapters()");
             return (UInt32)m_Proxy.iSCSIAdapterList.Count;
         }
         //***********************************
@@ -180,13 +180,13 @@ namespace VirtualizationDLL
         //***********************************
         public void RefreshInformation(UInt32 adapterIndex)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::RefreshInformation()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::RefreshInformation()");
 
             // adapterIndex is not used. The rescan always refreshes every HBA on the host.
             m_Proxy.RescanAndRefreshHBAInformation();
 
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::RefreshInformation()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::RefreshInformation()");
         }
         //***********************************
         // Method: GetAdapterName
@@ -200,7 +200,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 GetAdapterName(UInt32 adapterIndex, out String strAdaptername)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::GetAdapterName()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::GetAdapterName()");
 
             uint dwReturnValue = 0;
 
@@ -215,7 +215,7 @@ namespace VirtualizationDLL
                 {
                     if (m_Proxy.iSCSIAdapterList[(int)adapterIndex] == null)
                     {
-                        m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::GetAdapterName() - null adapter found at index {0}", adapterIndex);
+                        m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::GetAdapterName() - null adapter found at index {0}", adapterIndex);
                         dwReturnValue = (uint)ERROR.ERROR_INVALID_PARAMETER;
                     }
                     else
@@ -228,18 +228,18 @@ namespace VirtualizationDLL
                 }
                 else
                 {
-                    m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::GetAdapterName() - Didn't find adapter at index {0}", adapterIndex);
+                    m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::GetAdapterName() - Didn't find adapter at index {0}", adapterIndex);
                     dwReturnValue = (uint)ERROR.ERROR_INVALID_PARAMETER;
                 }
             }
             catch (Exception xc)
             {
-                m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::GetAdapterName() - Caught Exception:\n\tMessage: {0}", xc.Message);
+                m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::GetAdapterName() - Caught Exception:\n\tMessage: {0}", xc.Message);
                 COMException cxc = new COMException(String.Format("CESXiSCSI::GetAdapterName() - Caught Exception:\n\tMessage: {0}", xc.Message));
                 throw cxc;
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::GetAdapterName()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetAdapterName()");
 
             return dwReturnValue;
         }
@@ -255,7 +255,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 GetAdapterAttributes(UInt32 adapterIndex, out V_ISCSI_HBA_INFO hbaattributes)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::GetAdapterAttributes()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::GetAdapterAttributes()");
 
             uint dwReturnvalue = 0;
             V_ISCSI_HBA_INFO hbaInfo = new V_ISCSI_HBA_INFO();
@@ -293,7 +293,7 @@ namespace VirtualizationDLL
 
             hbaattributes = hbaInfo;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::GetAdapterAttributes()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetAdapterAttributes()");
 
             return dwReturnvalue;
         }
@@ -309,7 +309,7 @@ namespace VirtualizationDLL
         //***********************************
         UInt32 GetIScsiSessionList(out V_ISCSI_SESSION_LIST Sessions)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::GetIScsiSessionList()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::GetIScsiSessionList()");
 
             uint dwReturnvalue = 0;
             Sessions.pSessionList = IntPtr.Zero;
@@ -356,7 +356,7 @@ namespace VirtualizationDLL
 
                     i++;
 
-                    m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::GetIScsiSessionList() - returning session for '{0}'", (string)ideUniqueSessionIDList.Key);
+                    m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::GetIScsiSessionList() - returning session for '{0}'", (string)ideUniqueSessionIDList.Key);
                 }
 
                 // This value is overwritten after marshalling. If marshalling throws, the catch
@@ -365,7 +365,7 @@ namespace VirtualizationDLL
             }
             else
             {
-                m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::GetIScsiSessionList() - Session list is empty");
+                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::GetIScsiSessionList() - Session list is empty");
             }
 
             try
@@ -399,12 +399,12 @@ namespace VirtualizationDLL
                 Sessions.pSessionList = IntPtr.Zero;
                 Sessions.size = 0;
 
-                m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::GetIScsiSessionList() - Caught Exception:\n\tMessage: {0}", xc.Message);
+                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::GetIScsiSessionList() - Caught Exception:\n\tMessage: {0}", xc.Message);
                 COMException cxc = new COMException(String.Format("CESXiSCSI::GetIScsiSessionList() - Caught Exception:\n\tMessage: {0}", xc.Message));
                 throw cxc;
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::GetIScsiSessionList()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetIScsiSessionList()");
 
             return dwReturnvalue;
         }
@@ -420,7 +420,7 @@ namespace VirtualizationDLL
         //***********************************
         public uint GetIScsiSessionConnectionList(string strTargetIPAddress, out V_ISCSI_CONNECTION_LIST Connections)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::GetIScsiSessionConnectionList()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::GetIScsiSessionConnectionList()");
 
             uint dwReturnvalue = 0;
 
@@ -448,12 +448,12 @@ namespace VirtualizationDLL
                         connectionList[i].TargetAddress = sii.Connections[i].TargetAddress;
                         connectionList[i].TargetSocket = sii.Connections[i].TargetSocket;
 
-                        m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::GetIScsiSessionConnectionList() - returning connections '{0}' for '{1}'", i, strTargetIPAddress);
+                        m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::GetIScsiSessionConnectionList() - returning connections '{0}' for '{1}'", i, strTargetIPAddress);
                     }
                 }
                 else
                 {
-                    m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::GetIScsiSessionConnectionList() - Target '{0}' has no connections.", strTargetIPAddress);
+                    m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::GetIScsiSessionConnectionList() - Target '{0}' has no connections.", strTargetIPAddress);
                 }
 
                 // This is set before marshalling and then confirmed from the array length. A
@@ -463,7 +463,7 @@ namespace VirtualizationDLL
             }
             else
             {
-                m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::GetIScsiSessionConnectionList() - Target '{0}' not found.", strTargetIPAddress);
+                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::GetIScsiSessionConnectionList() - Target '{0}' not found.", strTargetIPAddress);
             }
 
             try
@@ -493,13 +493,13 @@ namespace VirtualizationDLL
                 Connections.pConnectionList = IntPtr.Zero;
                 Connections.size = 0;
 
-                m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::GetIScsiSessionConnectionList() - Caught Exception:\n\tMessage: {0}", xc.Message);
+                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::GetIScsiSessionConnectionList() - Caught Exception:\n\tMessage: {0}", xc.Message);
                 // This rethrows the original exception rather than a COMException, unlike the
                 // other list methods.
                 throw xc;
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::GetIScsiSessionConnectionList()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetIScsiSessionConnectionList()");
 
             return dwReturnvalue;
         }
@@ -515,7 +515,7 @@ namespace VirtualizationDLL
         //***********************************
         UInt32 ReportActiveIScsiTargetMappings(out V_ISCSI_ACTIVE_TARGET_MAPPING_LIST Mappings)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::ReportActiveIScsiTargetMappings()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::ReportActiveIScsiTargetMappings()");
 
             uint dwReturnvalue = 0;
             Mappings.pTargetMappingList = IntPtr.Zero;
@@ -551,7 +551,7 @@ namespace VirtualizationDLL
                                     //Save the adapter associated with the iScsi Target /devices
                                     paths.Add(iPathCount, target);
                                     adapters.Add(iPathCount++, adapter.adapter);
-                                    m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Adding adapter '{0}' and target '{1}'", adapter.adapter, target.key);
+                                    m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Adding adapter '{0}' and target '{1}'", adapter.adapter, target.key);
                                 }
                              }
                         }
@@ -560,7 +560,7 @@ namespace VirtualizationDLL
             }
             catch (Exception xc)
             {
-                m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::ReportActiveIScsiTargetMappings() - Caught Exception(1):\n\tMessage: {0}", xc.Message);
+                m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::ReportActiveIScsiTargetMappings() - Caught Exception(1):\n\tMessage: {0}", xc.Message);
                 COMException cxc = new COMException("ReportActiveIScsiTargetMappings - Caught Exception, check VirtualizationDLL.log for more details.");
                 throw (cxc);
             }
@@ -578,10 +578,10 @@ namespace VirtualizationDLL
                     int i=0;
                     while (ideTargetMapping.MoveNext())
                     {
-                        m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Initiator Name '{0}'", ((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).iScsiName);
+                        m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Initiator Name '{0}'", ((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).iScsiName);
                         targetMappingList[i].InitiatorName = ((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).iScsiName;
                         
-                        m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- LUN count '{0}'", ((HostScsiTopologyTarget)ideTargetMapping.Value).lun.Length);
+                        m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- LUN count '{0}'", ((HostScsiTopologyTarget)ideTargetMapping.Value).lun.Length);
                         // A target with no LUN array would throw here. That is reported through
                         // the second catch as a COMException.
                         targetMappingList[i].LUNCount = (uint)((HostScsiTopologyTarget)ideTargetMapping.Value).lun.Length;
@@ -594,13 +594,13 @@ namespace VirtualizationDLL
                             foreach (HostScsiTopologyLun lun in ((HostScsiTopologyTarget)ideTargetMapping.Value).lun)
                             {
                                 string luname = lun.key;
-                               m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- LUN key = '{0}'", luname);
+                               m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- LUN key = '{0}'", luname);
                                // OSDeviceName takes the controller number of the first LUN of this
                                // target found in the proxy's controller list. If none is found, it
                                // stays empty.
                                if (m_Proxy.LunControllerList.ContainsKey(luname))
                                 {
-                                    m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Found LUN in controller list"); 
+                                    m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Found LUN in controller list"); 
                                    int controller = (int)m_Proxy.LunControllerList[luname];
 
                                     targetMappingList[i].OSDeviceName = controller.ToString();
@@ -616,23 +616,23 @@ namespace VirtualizationDLL
                         // it.
                         if (((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).address != null)
                         {
-                            m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Transport address '{0}'", ((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).address[0]);
+                            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Transport address '{0}'", ((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).address[0]);
                             String strArrayName = ((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).address[0];
 
                             String[] strArray = strArrayName.Split(new Char[] { ':' });
 
-                            m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Target '{0}'", strArray[0]);
+                            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Target '{0}'", strArray[0]);
                             // Only targets that this instance opened get a session ID. Targets
                             // added by other means are reported with a zero ID.
                             if (m_UniqueSessionIDList.ContainsKey(strArray[0]))
                             {
-                                m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Unique session list contains Target '{0}'", strArray[0]);
-                                m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Session info Unique '{0}' Specific '{1}'", ((ISCSI_SESSION_INFORMATION)m_UniqueSessionIDList[strArray[0]]).Session.AdapterUnique, ((ISCSI_SESSION_INFORMATION)m_UniqueSessionIDList[strArray[0]]).Session.AdapterSpecific);
+                                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Unique session list contains Target '{0}'", strArray[0]);
+                                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Session info Unique '{0}' Specific '{1}'", ((ISCSI_SESSION_INFORMATION)m_UniqueSessionIDList[strArray[0]]).Session.AdapterUnique, ((ISCSI_SESSION_INFORMATION)m_UniqueSessionIDList[strArray[0]]).Session.AdapterSpecific);
                                 targetMappingList[i].sessionID.AdapterSpecific = ((ISCSI_SESSION_INFORMATION)m_UniqueSessionIDList[strArray[0]]).Session.AdapterSpecific;
                                 targetMappingList[i].sessionID.AdapterUnique = ((ISCSI_SESSION_INFORMATION)m_UniqueSessionIDList[strArray[0]]).Session.AdapterUnique;
                             }
 
-                            m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Assigning address[0] '{0}' to TargetName.", strArray[0]);
+                            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Assigning address[0] '{0}' to TargetName.", strArray[0]);
                             targetMappingList[i].TargetName = strArray[0];
                         }
                         else
@@ -646,7 +646,7 @@ namespace VirtualizationDLL
             }
             catch (Exception xc)
             {
-                m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::ReportActiveIScsiTargetMappings() - Caught Exception(2):\n\tMessage: {0}", xc.Message);
+                m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::ReportActiveIScsiTargetMappings() - Caught Exception(2):\n\tMessage: {0}", xc.Message);
                 COMException cxc = new COMException("ReportActiveIScsiTargetMappings - Caught Exception, check VirtualizationDLL.log for more details.");
                 throw (cxc);
             }
@@ -680,12 +680,12 @@ namespace VirtualizationDLL
                 Mappings.pTargetMappingList = IntPtr.Zero;
                 Mappings.size = 0;
 
-                m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::ReportActiveIScsiTargetMappings() - Caught Exception:\n\tMessage: {0}", xc.Message);
+                m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::ReportActiveIScsiTargetMappings() - Caught Exception:\n\tMessage: {0}", xc.Message);
                 COMException cxc = new COMException(String.Format("ReportActiveIScsiTargetMappings - Caught Exception:\n\tMessage: {0}", xc.Message));
                 throw (cxc);
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::ReportActiveIScsiTargetMappings()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::ReportActiveIScsiTargetMappings()");
 
             return dwReturnvalue;
         }
@@ -701,7 +701,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 ReportActiveIScsiTargetLunList(String Target, out V_ISCSI_ACTIVE_TARGET_LUN_LIST Luns)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::ReportActiveIScsiTargetLunList()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::ReportActiveIScsiTargetLunList()");
 
             uint dwReturnvalue = 0;
 
@@ -808,12 +808,12 @@ namespace VirtualizationDLL
                 Luns.pLunList = IntPtr.Zero;
                 Luns.size = 0;
 
-                m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::ReportActiveIScsiTargetLunList() - Caught Exception:\n\tMessage: {0}", xc.Message);
+                m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::ReportActiveIScsiTargetLunList() - Caught Exception:\n\tMessage: {0}", xc.Message);
                 COMException cxc = new COMException(String.Format("CESXiSCSI::ReportActiveIScsiTargetLunList() - Caught Exception:\n\tMessage: {0}", xc.Message));
                 throw cxc;
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::ReportActiveIScsiTargetLunList()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::ReportActiveIScsiTargetLunList()");
 
             return dwReturnvalue;
         }
@@ -830,7 +830,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 GetLUNCount(V_ISCSI_UNIQUE_SESSION_ID sessionID, out UInt32 LUNCount)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::GetLUNCount()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::GetLUNCount()");
 
             uint dwReturnvalue = 0;
             LUNCount = 0;
@@ -877,7 +877,7 @@ namespace VirtualizationDLL
                 {
                     LUNCount = 0;
 
-                    m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::GetLUNCount() - Caught Exception:\n\tMessage: {0}", cexc.Message);
+                    m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::GetLUNCount() - Caught Exception:\n\tMessage: {0}", cexc.Message);
                     COMException cxc = new COMException(String.Format("CESXiSCSI::GetLUNCount() - Caught Exception:\n\tMessage: {0}", cexc.Message));
                     throw cxc;
                 }
@@ -888,7 +888,7 @@ namespace VirtualizationDLL
                 m_Log.TraceInformation("CESXiSCSI::GetLUNCount() - No LUNs for requested target '{0}' found.", strTargetName);
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::GetLUNCount()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetLUNCount()");
 
             return dwReturnvalue;
         }
@@ -904,11 +904,11 @@ namespace VirtualizationDLL
         //***********************************
         UInt32 GetIScsiInitiatorNodeName(out System.String InitiatorNodeName)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::GetIScsiInitiatorNodeName()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::GetIScsiInitiatorNodeName()");
 
             InitiatorNodeName = iScsiInitiatorNodeName;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::GetIScsiInitiatorNodeName()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetIScsiInitiatorNodeName()");
 
             return (uint)ERROR.ERROR_SUCCESS;
         }
@@ -924,11 +924,11 @@ namespace VirtualizationDLL
         //***********************************
         UInt32 SetIScsiInitiatorNodeName(System.String strInitiatorNodeName)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::SetIScsiInitiatorNodeName()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::SetIScsiInitiatorNodeName()");
 
             iScsiInitiatorNodeName = strInitiatorNodeName;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::SetIScsiInitiatorNodeName()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::SetIScsiInitiatorNodeName()");
 
             return (uint)ERROR.ERROR_SUCCESS;
         }
@@ -944,11 +944,11 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 GetIScsiInitiatorCHAPSharedSecret(out String CHAPSecret)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::GetIScsiInitiatorCHAPSharedSecret()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::GetIScsiInitiatorCHAPSharedSecret()");
 
             CHAPSecret = iScsiInitiatorCHAPSharedSecret;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::GetIScsiInitiatorCHAPSharedSecret()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetIScsiInitiatorCHAPSharedSecret()");
 
             return (uint)ERROR.ERROR_SUCCESS;
         }
@@ -964,11 +964,11 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 SetIScsiInitiatorCHAPSharedSecret(String strCHAPSecret)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::SetIScsiInitiatorCHAPSharedSecret()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::SetIScsiInitiatorCHAPSharedSecret()");
 
             iScsiInitiatorCHAPSharedSecret = strCHAPSecret;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::SetIScsiInitiatorCHAPSharedSecret()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::SetIScsiInitiatorCHAPSharedSecret()");
 
             return (uint)ERROR.ERROR_SUCCESS;
         }
@@ -984,7 +984,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 EstablishSession(UInt32 adapterIndex, String InitiatorIPAddress, Int32 InitiatorIPPort, String strTargetIQN, string strTargetIPAddress, Int32 TargetIPPort, out V_ISCSI_UNIQUE_SESSION_ID sessionID, out V_ISCSI_UNIQUE_CONNECTION_ID connectionID)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::EstablishSession()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::EstablishSession()");
 
             uint dwReturnvalue = 0;
 
@@ -1060,7 +1060,7 @@ namespace VirtualizationDLL
                             --m_connectionAdapterSpecific;
                             --m_connectionAdapterUnique;
 
-                            m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::EstablishSession() - Failed to add static target '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
+                            m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::EstablishSession() - Failed to add static target '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
                         }
                         else
                         {
@@ -1071,7 +1071,7 @@ namespace VirtualizationDLL
                             {
                                 sii = (ISCSI_SESSION_INFORMATION)m_UniqueSessionIDList[strTargetIPAddress];
 
-                                m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::EstablishSession() - Session already exists for '{0}' adding connection", strTargetIPAddress);
+                                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::EstablishSession() - Session already exists for '{0}' adding connection", strTargetIPAddress);
                             }
                             else
                             {
@@ -1097,7 +1097,7 @@ namespace VirtualizationDLL
                                 //
                                 m_UniqueSessionIDList.Add(strTargetIPAddress, sii);
                                 m_UniqueConnectionIDList[strTargetIPAddress] = vcid;
-                                m_Log.TraceEvent(TraceEventType.Verbose, 5, "CESXiSCSI::EstablishSession() - Added '{0}' to session list", strTargetIPAddress);
+                                m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::EstablishSession() - Added '{0}' to session list", strTargetIPAddress);
                             }
                         }
                     }
@@ -1105,7 +1105,7 @@ namespace VirtualizationDLL
                     {
                         // The message is joined with '+', so the text carries a literal "{0}"
                         // followed by the exception message.
-                        m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::EstablishSession() - Caught Exception calling AddIScsiStaticTarget:\n\tMessage: {0}" + xc.Message);
+                        m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::EstablishSession() - Caught Exception calling AddIScsiStaticTarget:\n\tMessage: {0}" + xc.Message);
                         dwReturnvalue = (uint)ERROR.ERROR_UNKNOWN_FEATURE;
 
                         COMException cxc = new COMException(String.Format("CESXiSCSI::EstablishSession() - Caught Exception calling AddIScsiStaticTarget:\n\tMessage: {0}", xc.Message));
@@ -1117,7 +1117,7 @@ namespace VirtualizationDLL
             else
                 dwReturnvalue = (uint)ERROR.ERROR_INVALID_PARAMETER;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::EstablishSession()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::EstablishSession()");
             return dwReturnvalue;
         }
         //***********************************
@@ -1132,7 +1132,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 TerminateSession(UInt32 adapterIndex, String strTargetIPAddress, Int32 TargetIPPort, V_ISCSI_UNIQUE_SESSION_ID sessionID)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::TerminateSession()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::TerminateSession()");
 
             uint dwReturnvalue = (uint)ERROR.ERROR_INVALID_PARAMETER;
 
@@ -1267,7 +1267,7 @@ namespace VirtualizationDLL
 
                                         if (dwReturnvalue != (uint)ERROR.ERROR_SUCCESS)
                                         {
-                                            m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::TerminateSession() - Failed to remove static target '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
+                                            m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::TerminateSession() - Failed to remove static target '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
                                         }
                                         else
                                         {
@@ -1281,14 +1281,14 @@ namespace VirtualizationDLL
                                     }
                                     else
                                     {
-                                        m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::TerminateSession() - Failed to remove static target, target not found '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
+                                        m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::TerminateSession() - Failed to remove static target, target not found '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
                                         dwReturnvalue = (uint)ERROR.ERROR_NO_SUCH_ELEMENT;
                                     }
 
                                 }
                                 else
                                 {
-                                    m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::TerminateSession() - Failed to remove static target, iSCSI connections not found '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
+                                    m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::TerminateSession() - Failed to remove static target, iSCSI connections not found '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
                                     dwReturnvalue = (uint)ERROR.ERROR_NO_SUCH_ELEMENT;
                                 }
                             }
@@ -1297,13 +1297,13 @@ namespace VirtualizationDLL
                                 // Exceptions raised while removing are turned into
                                 // ERROR_UNKNOWN_FEATURE here rather than rethrown. This differs
                                 // from the busy case below, which throws.
-                                m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::TerminateSession() - Caught Exception calling RemoveIScsiStaticTarget:\n\tMessage: {0}" + xc.Message);
+                                m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::TerminateSession() - Caught Exception calling RemoveIScsiStaticTarget:\n\tMessage: {0}" + xc.Message);
                                 dwReturnvalue = (uint)ERROR.ERROR_UNKNOWN_FEATURE;
                             }
                         }
                         else
                         {
-                            m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::TerminateSession() - Failed to remove static target, target still has LUNs connected '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
+                            m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::TerminateSession() - Failed to remove static target, target still has LUNs connected '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
                             // The busy case both sets ERROR_BUSY and throws. Callers see a
                             // COMException, not the return code.
                             dwReturnvalue = (uint)ERROR.ERROR_BUSY;
@@ -1314,24 +1314,24 @@ namespace VirtualizationDLL
                     }
                     else
                     {
-                        m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::TerminateSession() - Session to terminate does not match:\n\tStored: Unique {0} Specific {1}\n\tSpecified: Unique {2} Specific {3}\n",
+                        m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::TerminateSession() - Session to terminate does not match:\n\tStored: Unique {0} Specific {1}\n\tSpecified: Unique {2} Specific {3}\n",
                                                                  sii.Session.AdapterSpecific, sii.Session.AdapterUnique, sessionID.AdapterSpecific, sessionID.AdapterUnique);
                         dwReturnvalue = (uint)ERROR.ERROR_INVALID_DATA;
                     }
                 }
                 else
                 {
-                    m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::TerminateSession() - Target specified can't be found:{0}", strTargetIPAddress);
+                    m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::TerminateSession() - Target specified can't be found:{0}", strTargetIPAddress);
                     dwReturnvalue = (uint)ERROR.ERROR_NO_SUCH_ELEMENT;
                 }
             }
             else
             {
-                m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::TerminateSession() - Failed to remove static target, adapter not found '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
+                m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::TerminateSession() - Failed to remove static target, adapter not found '{0}' for adapter {1}", strTargetIPAddress, adapterIndex);
                 dwReturnvalue = (uint)ERROR.ERROR_INVALID_PARAMETER;
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::TerminateSession()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::TerminateSession()");
             return dwReturnvalue;
         }
         //***********************************
@@ -1346,7 +1346,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 AddIScsiStaticTarget(UInt32 adapterIndex, String strTargetIPAddress, Int32 TargetIPPort, String strTargetIQN)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::AddIScsiStaticTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::AddIScsiStaticTarget()");
 
             uint dwReturnvalue = (uint)ERROR.ERROR_SUCCESS;
 
@@ -1391,7 +1391,7 @@ namespace VirtualizationDLL
                     }
                     catch (Exception xc)
                     {
-                        m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::AddIScsiStaticTarget() - Caught Exception calling AddStaticiSCSITarget:\n\tMessage: {0}", xc.Message);
+                        m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::AddIScsiStaticTarget() - Caught Exception calling AddStaticiSCSITarget:\n\tMessage: {0}", xc.Message);
                         COMException cxc = new COMException(String.Format("CESXiSCSI::AddIScsiStaticTarget() - Caught Exception calling AddStaticiSCSITarget:\n\tMessage: {0}", xc.Message));
                         throw cxc;
                     }
@@ -1401,10 +1401,10 @@ namespace VirtualizationDLL
             {
                 dwReturnvalue = (uint)ERROR.ERROR_INVALID_PARAMETER;
 
-                m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::AddIScsiStaticTarget() - V_ISCSI_ERROR.V_ISDSC_DEVICE_NOT_FOUND");
+                m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::AddIScsiStaticTarget() - V_ISCSI_ERROR.V_ISDSC_DEVICE_NOT_FOUND");
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::AddIScsiStaticTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::AddIScsiStaticTarget()");
             return dwReturnvalue;
         }
         //***********************************
@@ -1419,7 +1419,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 RemoveIScsiStaticTarget(UInt32 adapterIndex, String strTargetIPAddress, Int32 TargetIPPort, String strTargetIQN)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::RemoveIScsiStaticTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::RemoveIScsiStaticTarget()");
 
             uint dwReturnvalue = (uint)ERROR.ERROR_SUCCESS;
 
@@ -1462,7 +1462,7 @@ namespace VirtualizationDLL
                     }
                     catch (Exception xc)
                     {
-                        m_Log.TraceEvent(TraceEventType.Critical, 1, "CESXiSCSI::RemoveIScsiStaticTarget() - Caught Exception calling RemoveStaticiSCSITarget:\n\tMessage: {0}", xc.Message);
+                        m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::RemoveIScsiStaticTarget() - Caught Exception calling RemoveStaticiSCSITarget:\n\tMessage: {0}", xc.Message);
                         COMException cxc = new COMException(String.Format("CESXiSCSI::RemoveIScsiStaticTarget() - Caught Exception calling RemoveStaticiSCSITarget:\n\tMessage: {0}", xc.Message));
                         throw cxc;
                     }
@@ -1472,10 +1472,10 @@ namespace VirtualizationDLL
             {
                 dwReturnvalue = (uint)ERROR.ERROR_INVALID_PARAMETER;
 
-                m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::RemoveIScsiStaticTarget() - V_ISCSI_ERROR.V_ISDSC_DEVICE_NOT_FOUND");
+                m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::RemoveIScsiStaticTarget() - V_ISCSI_ERROR.V_ISDSC_DEVICE_NOT_FOUND");
             }
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::RemoveIScsiStaticTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::RemoveIScsiStaticTarget()");
             return dwReturnvalue;
         }
         //***********************************
@@ -1490,12 +1490,12 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 GetIScsiTargetInformation(UInt32 adapterIndex, String TargetName, String DiscoveryMechanism, V_TARGET_INFORMATION_CLASS InfoClass, out UInt64 BufferSize, out Byte Buffer)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::GetIScsiTargetInformation()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::GetIScsiTargetInformation()");
 
             BufferSize = 0;
             Buffer = Convert.ToByte(0);
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::GetIScsiTargetInformation()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetIScsiTargetInformation()");
             return (uint)ERROR.ERROR_SUCCESS;
         }
         //***********************************
@@ -1510,7 +1510,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 ReportIScsiTargets(UInt32 adapterIndex, Boolean ForceUpdate, out UInt64 Count, out V_ISCSI_TARGET_LIST Targets)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::ReportIScsiTargets()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::ReportIScsiTargets()");
 
             uint dwReturnvalue = (uint)ERROR.ERROR_INVALID_PARAMETER;
             V_ISCSI_TARGET_LIST lists = new V_ISCSI_TARGET_LIST();
@@ -1563,18 +1563,18 @@ namespace VirtualizationDLL
                 // This is success even when the adapter entry is null or has no targets. In that
                 // case Count is 0 and Target is null.
                 dwReturnvalue = (uint)ERROR.ERROR_SUCCESS;
-                m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::ReportIScsiTargets() - V_ISCSI_ERROR.V_ISDSC_SUCCESS");
+                m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::ReportIScsiTargets() - V_ISCSI_ERROR.V_ISDSC_SUCCESS");
             }
             else
             {
                 dwReturnvalue = (uint)ERROR.ERROR_INVALID_PARAMETER;
 
-                m_Log.TraceEvent(TraceEventType.Error, 2, "CESXiSCSI::ReportIScsiTargets() - V_ISCSI_ERROR.V_ISDSC_DEVICE_NOT_FOUND");
+                m_Log.TraceEvent(TraceEventType.Error, (int)LogTraceEventType.Error, "CESXiSCSI::ReportIScsiTargets() - V_ISCSI_ERROR.V_ISDSC_DEVICE_NOT_FOUND");
             }
 
             Targets = lists;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::ReportIScsiTargets()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::ReportIScsiTargets()");
             return dwReturnvalue;
         }
         //***********************************
@@ -1589,12 +1589,12 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 ReportIScsiPersistentLogins(out UInt64 Count, out V_PERSISTENT_ISCSI_LOGIN_INFO[] PersistentLoginInfo)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::ReportIScsiPersistentLogins()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::ReportIScsiPersistentLogins()");
 
             Count = 0;
             PersistentLoginInfo = null;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::ReportIScsiPersistentLogins()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::ReportIScsiPersistentLogins()");
             return (uint)ERROR.ERROR_SUCCESS;
         }
         //***********************************
@@ -1609,7 +1609,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 LoginIScsiTarget(String TargetName, Boolean IsInformationalSession, String InitiatorInstance, UInt32 InitiatorPortNumber, V_ISCSI_TARGET_PORTAL TargetPortal, UInt64 SecurityFlags, V_ISCSI_TARGET_MAPPING Mappings, V_ISCSI_LOGIN_OPTIONS LoginOptions, UInt32 KeySize, Byte Key, Boolean IsPersistent, out V_ISCSI_UNIQUE_SESSION_ID UniqueSessionId, out V_ISCSI_UNIQUE_CONNECTION_ID UniqueConnectionId)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::LoginIScsiTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::LoginIScsiTarget()");
 
             UInt32 dwReturn = (UInt32)ERROR.ERROR_SUCCESS;
 
@@ -1618,7 +1618,7 @@ namespace VirtualizationDLL
             UniqueConnectionId.AdapterSpecific = 0;
             UniqueConnectionId.AdapterUnique = 0;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::LoginIScsiTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::LoginIScsiTarget()");
             return dwReturn;
         }
         //***********************************
@@ -1633,11 +1633,11 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 LogoutIScsiTarget(V_ISCSI_UNIQUE_SESSION_ID UniqueSessionId)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::LogoutIScsiTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::LogoutIScsiTarget()");
 
             UInt32 dwReturn = (UInt32)ERROR.ERROR_SUCCESS;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::LogoutIScsiTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::LogoutIScsiTarget()");
             return dwReturn;
         }
         //***********************************
@@ -1652,9 +1652,9 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 RemoveIScsiPersistentTarget(String InitiatorInstance, UInt32 InitiatorPortNumber, String TargetName, V_ISCSI_TARGET_PORTAL Portal)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::RemoveIScsiPersistentTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::RemoveIScsiPersistentTarget()");
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::RemoveIScsiPersistentTarget()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::RemoveIScsiPersistentTarget()");
             return (uint)ERROR.ERROR_SUCCESS;
         }
         //***********************************
@@ -1669,9 +1669,9 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 SetupPersistentIScsiVolumes()
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::SetupPersistentIScsiVolumes()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::SetupPersistentIScsiVolumes()");
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::SetupPersistentIScsiVolumes()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::SetupPersistentIScsiVolumes()");
             return (uint)ERROR.ERROR_SUCCESS;
         }
         //***********************************
@@ -1686,7 +1686,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 SendScsiReportLuns(V_ISCSI_UNIQUE_SESSION_ID UniqueSessionId, out Byte ScsiStatus, out UInt64 ResponseSize, out  Byte ResponseBuffer, out UInt64 SenseSize, out Byte SenseBuffer)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::SendScsiReportLuns()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::SendScsiReportLuns()");
 
             ScsiStatus = Convert.ToByte(0);
             ResponseSize = 0;
@@ -1694,7 +1694,7 @@ namespace VirtualizationDLL
             SenseSize = 0;
             SenseBuffer = Convert.ToByte(0);
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::SendScsiReportLuns()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::SendScsiReportLuns()");
             return (uint)ERROR.ERROR_SUCCESS;
         }
         //***********************************
@@ -1709,7 +1709,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 SendScsiInquiry(UInt32 adapterIndex, V_ISCSI_UNIQUE_SESSION_ID UniqueSessionId, UInt64 Lun, Byte EvpdCmddt, UInt32 PageCode, out Byte ScsiStatus, out UInt64 ResponseSize, out Byte[] ResponseBuffer, out UInt64 SenseSize, out Byte[] SenseBuffer)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::SendScsiInquiry()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::SendScsiInquiry()");
 
             ScsiStatus = 0;
             ResponseSize = 0;
@@ -1717,7 +1717,7 @@ namespace VirtualizationDLL
             SenseSize = 0;
             SenseBuffer = null;
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::SendScsiInquiry()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::SendScsiInquiry()");
             return (uint)ERROR.ERROR_SUCCESS;
         }
         //***********************************
@@ -1732,7 +1732,7 @@ namespace VirtualizationDLL
         //***********************************
         public UInt32 TestGetIScsiSessionList(out V_ISCSI_SESSION_LIST_TEST Sessions)
         {
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CESXiSCSI::TestGetIScsiSessionList()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CESXiSCSI::TestGetIScsiSessionList()");
 
             Console.WriteLine("Called CESXiSCSI::GetIScsiSessionList method");
             uint dwReturnvalue = 0;
@@ -1755,7 +1755,7 @@ namespace VirtualizationDLL
             Sessions.Sessions = Array.CreateInstance(typeof(V_ISCSI_SESSION_INFO), 1);
             Sessions.Sessions.SetValue(sessionInfo, 0);
 
-            m_Log.TraceEvent(TraceEventType.Verbose, 5, "Finish CESXiSCSI::TestGetIScsiSessionList()");
+            m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::TestGetIScsiSessionList()");
 
             return dwReturnvalue;
         }
