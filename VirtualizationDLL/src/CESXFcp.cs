@@ -197,9 +197,8 @@ namespace VirtualizationDLL
                 // The exception is rethrown as a COMException so the interface caller gets a COM
                 // error. Only the message text is kept; the original exception is not attached as
                 // the inner exception.
-                COMException cor = new COMException(String.Format(
+                throw new COMException(String.Format(
                     "CESXFcp::GetAdapterName() - Caught Exception:\n\tMessage: {0}", exp.Message));
-                throw cor;
             }
         }
 
@@ -623,8 +622,7 @@ namespace VirtualizationDLL
         {
             // The method never fills its out parameters; every call throws. Callers have to handle
             // the COMException rather than a status code.
-            COMException cor = new COMException("This method is not implemented !!");
-            throw cor;
+            throw new COMException("This method is not implemented !!");
         }
 
         /// <summary>

@@ -414,8 +414,7 @@ namespace VirtualizationDLL
             if (m_url == null || m_username == null || m_password == null)
             {
                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::Connect() - User credentials not set");
-                Exception e = new Exception("CESXServerProxy::Connect() - User credentials not set");
-                throw e;
+                throw new Exception("CESXServerProxy::Connect() - User credentials not set");
             }
 
             m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::Connect() - User credentials being used: Username: {0} url: {1}", m_username, m_url);
@@ -733,8 +732,7 @@ namespace VirtualizationDLL
                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXServerProxy::RescanAndRefreshHBAInformation() - Failed to get HostStorageSystem");
                 #endregion // LOG
 
-                Exception e = new Exception("CESXServerProxy::RescanAndRefreshHBAInformation() - Failed to get HostStorageSystem");
-                throw e;
+                throw new Exception("CESXServerProxy::RescanAndRefreshHBAInformation() - Failed to get HostStorageSystem");
             }
 
             #region LOG
@@ -788,8 +786,7 @@ namespace VirtualizationDLL
                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanHba() - Failed to get HostStorageSystem");
                 #endregion // LOG
 
-                Exception e = new Exception("CESXServerProxy::RescanHba() - Failed to get HostStorageSystem");
-                throw e;
+                throw new Exception("CESXServerProxy::RescanHba() - Failed to get HostStorageSystem");
             }
 
             #region LOG
@@ -1269,8 +1266,7 @@ namespace VirtualizationDLL
                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Error, (int)LogTraceEventType.Error, "CESXServerProxy::AddVirtualDisk() - There are no available SCSI controllers.");
                 #endregion // LOG
 
-                COMException e = new COMException("There are no available SCSI controllers.");
-                throw e;
+                throw new COMException("There are no available SCSI controllers.");
             }
 
             // Get a list of the Registered VMs
@@ -1297,8 +1293,7 @@ namespace VirtualizationDLL
                     m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "GetLunInformation returned invalid entries ");
                     #endregion // LOG
 
-                    Exception e = new Exception("Error Adding Raw Device Mapping - could not find a lun for the specified initiator");
-                    throw e;
+                    throw new Exception("Error Adding Raw Device Mapping - could not find a lun for the specified initiator");
                 }
 
                 #region LOG
@@ -1408,8 +1403,7 @@ namespace VirtualizationDLL
                                 // If failed and last trial, free up allocated controller number
                                 // Free up controller number on failures.
                                 AddScsicontrollerAndChannel(ctrlNumber.nControllerKey, ctrlNumber.nUnitNumber);
-                                Exception e = new Exception("Failed to add disk");
-                                throw e;
+                                throw new Exception("Failed to add disk");
                             }
                         }
                     }
@@ -1448,16 +1442,14 @@ namespace VirtualizationDLL
                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "GetDeleteLunInformation returned invalid entries ");
                 #endregion // LOG
 
-                Exception e = new Exception("Error Deleting Raw Device Mapping - could not find the Raw Device mapping on ESX Server");
-                throw e;
+                throw new Exception("Error Deleting Raw Device Mapping - could not find the Raw Device mapping on ESX Server");
             }
 
             if (strLunUuid == "")
             {
                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Error, "Unable to find LUN on server()");
 
-                Exception e = new Exception("Unable to find LUN on server");
-                throw e;
+                throw new Exception("Unable to find LUN on server");
             }
 
             #region LOG
@@ -1469,8 +1461,7 @@ namespace VirtualizationDLL
             // looked up by that same name.
             if (DeleteRawDeviceMapping(str_devicename + strDevicename, strLunUuid) != true)
             {
-                Exception e = new Exception("Error Deleting Raw Device Mapping - could not remove the Raw Device mapping from this VM");
-                throw e;
+                throw new Exception("Error Deleting Raw Device Mapping - could not remove the Raw Device mapping from this VM");
             }
 
             #region LOG

@@ -235,8 +235,7 @@ namespace VirtualizationDLL
             catch (Exception xc)
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::GetAdapterName() - Caught Exception:\n\tMessage: {0}", xc.Message);
-                COMException cxc = new COMException(String.Format("CESXiSCSI::GetAdapterName() - Caught Exception:\n\tMessage: {0}", xc.Message));
-                throw cxc;
+                throw new COMException(String.Format("CESXiSCSI::GetAdapterName() - Caught Exception:\n\tMessage: {0}", xc.Message));
             }
 
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetAdapterName()");
@@ -400,8 +399,7 @@ namespace VirtualizationDLL
                 Sessions.size = 0;
 
                 m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::GetIScsiSessionList() - Caught Exception:\n\tMessage: {0}", xc.Message);
-                COMException cxc = new COMException(String.Format("CESXiSCSI::GetIScsiSessionList() - Caught Exception:\n\tMessage: {0}", xc.Message));
-                throw cxc;
+                throw new COMException(String.Format("CESXiSCSI::GetIScsiSessionList() - Caught Exception:\n\tMessage: {0}", xc.Message));
             }
 
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::GetIScsiSessionList()");
@@ -561,8 +559,7 @@ namespace VirtualizationDLL
             catch (Exception xc)
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::ReportActiveIScsiTargetMappings() - Caught Exception(1):\n\tMessage: {0}", xc.Message);
-                COMException cxc = new COMException("ReportActiveIScsiTargetMappings - Caught Exception, check VirtualizationDLL.log for more details.");
-                throw (cxc);
+                throw new COMException("ReportActiveIScsiTargetMappings - Caught Exception, check VirtualizationDLL.log for more details.");
             }
 
             try
@@ -647,8 +644,7 @@ namespace VirtualizationDLL
             catch (Exception xc)
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::ReportActiveIScsiTargetMappings() - Caught Exception(2):\n\tMessage: {0}", xc.Message);
-                COMException cxc = new COMException("ReportActiveIScsiTargetMappings - Caught Exception, check VirtualizationDLL.log for more details.");
-                throw (cxc);
+                throw new COMException("ReportActiveIScsiTargetMappings - Caught Exception, check VirtualizationDLL.log for more details.");
             }
 
             try
@@ -681,8 +677,7 @@ namespace VirtualizationDLL
                 Mappings.size = 0;
 
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::ReportActiveIScsiTargetMappings() - Caught Exception:\n\tMessage: {0}", xc.Message);
-                COMException cxc = new COMException(String.Format("ReportActiveIScsiTargetMappings - Caught Exception:\n\tMessage: {0}", xc.Message));
-                throw (cxc);
+                throw new COMException(String.Format("ReportActiveIScsiTargetMappings - Caught Exception:\n\tMessage: {0}", xc.Message));
             }
 
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::ReportActiveIScsiTargetMappings()");
@@ -809,8 +804,7 @@ namespace VirtualizationDLL
                 Luns.size = 0;
 
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::ReportActiveIScsiTargetLunList() - Caught Exception:\n\tMessage: {0}", xc.Message);
-                COMException cxc = new COMException(String.Format("CESXiSCSI::ReportActiveIScsiTargetLunList() - Caught Exception:\n\tMessage: {0}", xc.Message));
-                throw cxc;
+                throw new COMException(String.Format("CESXiSCSI::ReportActiveIScsiTargetLunList() - Caught Exception:\n\tMessage: {0}", xc.Message));
             }
 
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CESXiSCSI::ReportActiveIScsiTargetLunList()");
@@ -878,8 +872,7 @@ namespace VirtualizationDLL
                     LUNCount = 0;
 
                     m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::GetLUNCount() - Caught Exception:\n\tMessage: {0}", cexc.Message);
-                    COMException cxc = new COMException(String.Format("CESXiSCSI::GetLUNCount() - Caught Exception:\n\tMessage: {0}", cexc.Message));
-                    throw cxc;
+                    throw new COMException(String.Format("CESXiSCSI::GetLUNCount() - Caught Exception:\n\tMessage: {0}", cexc.Message));
                 }
             }
 
@@ -1108,8 +1101,7 @@ namespace VirtualizationDLL
                         m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::EstablishSession() - Caught Exception calling AddIScsiStaticTarget:\n\tMessage: {0}" + xc.Message);
                         dwReturnvalue = (uint)ERROR.ERROR_UNKNOWN_FEATURE;
 
-                        COMException cxc = new COMException(String.Format("CESXiSCSI::EstablishSession() - Caught Exception calling AddIScsiStaticTarget:\n\tMessage: {0}", xc.Message));
-                        throw cxc;
+                        throw new COMException(String.Format("CESXiSCSI::EstablishSession() - Caught Exception calling AddIScsiStaticTarget:\n\tMessage: {0}", xc.Message));
                     }
 
                 }
@@ -1308,8 +1300,7 @@ namespace VirtualizationDLL
                             // COMException, not the return code.
                             dwReturnvalue = (uint)ERROR.ERROR_BUSY;
 
-                            COMException cxc = new COMException(String.Format("CESXiSCSI::TerminateSession() - Caught Exception calling RemoveIScsiStaticTarget:\n"));
-                            throw cxc;
+                            throw new COMException(String.Format("CESXiSCSI::TerminateSession() - Caught Exception calling RemoveIScsiStaticTarget:\n"));
                         }
                     }
                     else
@@ -1392,8 +1383,7 @@ namespace VirtualizationDLL
                     catch (Exception xc)
                     {
                         m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::AddIScsiStaticTarget() - Caught Exception calling AddStaticiSCSITarget:\n\tMessage: {0}", xc.Message);
-                        COMException cxc = new COMException(String.Format("CESXiSCSI::AddIScsiStaticTarget() - Caught Exception calling AddStaticiSCSITarget:\n\tMessage: {0}", xc.Message));
-                        throw cxc;
+                        throw new COMException(String.Format("CESXiSCSI::AddIScsiStaticTarget() - Caught Exception calling AddStaticiSCSITarget:\n\tMessage: {0}", xc.Message));
                     }
                 }
             }
@@ -1463,8 +1453,7 @@ namespace VirtualizationDLL
                     catch (Exception xc)
                     {
                         m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CESXiSCSI::RemoveIScsiStaticTarget() - Caught Exception calling RemoveStaticiSCSITarget:\n\tMessage: {0}", xc.Message);
-                        COMException cxc = new COMException(String.Format("CESXiSCSI::RemoveIScsiStaticTarget() - Caught Exception calling RemoveStaticiSCSITarget:\n\tMessage: {0}", xc.Message));
-                        throw cxc;
+                        throw new COMException(String.Format("CESXiSCSI::RemoveIScsiStaticTarget() - Caught Exception calling RemoveStaticiSCSITarget:\n\tMessage: {0}", xc.Message));
                     }
                 }
             }

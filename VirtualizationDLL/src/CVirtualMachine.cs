@@ -72,9 +72,7 @@ namespace VirtualizationDLL
                 else
                 {
                     m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CVirtualMachine::initialize()- Failed to initialize ESX FCP");
-                    COMException e;
-                    e = new COMException("CVirtualMachine::initialize()- Failed to initialize ESX FCP");
-                    throw e;
+                    throw new COMException("CVirtualMachine::initialize()- Failed to initialize ESX FCP");
                 }
                 m_iSCSI = new CESXiSCSI();
                 if (m_iSCSI.initialize() == true)
@@ -85,17 +83,13 @@ namespace VirtualizationDLL
                 else
                 {
                     m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CVirtualMachine::initialize()- Failed to initialize ESX iSCSI");
-                    COMException e;
-                    e = new COMException("CVirtualMachine::initialize() - failed to initialize ESX iSCSI");
-                    throw e;
+                    throw new COMException("CVirtualMachine::initialize() - failed to initialize ESX iSCSI");
                 }
             }
             catch (Exception e)
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CVirtualMachine::initialize()- Failed to initialize CVirtualMachine class -- The exception message is - {0}", e.Message);
-                COMException ce;
-                ce = new COMException(String.Format("CVirtualMachine::initialize()- Failed to initialize CVirtualMachine class -- The exception message is - {0}", e.Message));
-                throw ce;
+                throw new COMException(String.Format("CVirtualMachine::initialize()- Failed to initialize CVirtualMachine class -- The exception message is - {0}", e.Message));
             }
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Virtual Machine is Initialized ");
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::initialize()");
@@ -126,9 +120,7 @@ namespace VirtualizationDLL
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "Failed to Add virtual disk-- The exception message is - {0}", e.Message);
                 bSuccess = false;
-                COMException ce;
-                ce = new COMException(String.Format("Failed to Add virtual disk -- {0}", e.Message));
-                throw ce;
+                throw new COMException(String.Format("Failed to Add virtual disk -- {0}", e.Message));
             }
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::addVirtualDisk()");
         }
@@ -150,9 +142,7 @@ namespace VirtualizationDLL
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "Failed to delete virtual disk-- The exception message is - {0}", e.Message);
                 bSuccess = false;
-                COMException ce;
-                ce = new COMException(String.Format("Failed to delete virtual disk-- The exception message is - {0}", e.Message));
-                throw ce;
+                throw new COMException(String.Format("Failed to delete virtual disk-- The exception message is - {0}", e.Message));
             }
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::deleteVirtualDisk()");
         }
@@ -170,9 +160,7 @@ namespace VirtualizationDLL
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "Failed to rescan HBA -- The exception message is - {0}", e.Message);
                 bSuccess = false;
-                COMException ce;
-                ce = new COMException(String.Format("Failed to rescan HBA -- The exception message is - {0}", e.Message));
-                throw ce;
+                throw new COMException(String.Format("Failed to rescan HBA -- The exception message is - {0}", e.Message));
             }
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::rescanHba()");
         }
@@ -200,9 +188,7 @@ namespace VirtualizationDLL
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "Failed to validate user to ESX server the exception is - {0}", e.Message);
                 strConnect = e.Message;
-                COMException ce;
-                ce = new COMException(String.Format("Failed ValidateUserCredentials() -- The exception message is - {0}", e.Message));
-                throw ce;
+                throw new COMException(String.Format("Failed ValidateUserCredentials() -- The exception message is - {0}", e.Message));
             }
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::ValidateUserCredentials()");
             return strConnected;
@@ -229,9 +215,7 @@ namespace VirtualizationDLL
             catch (Exception e)
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CVirtualMachine::EncryptPassword() - Encrypt Failed: {0}", e.Message);
-                COMException ce;
-                ce = new COMException(String.Format("Failed to encrypt password - {0}", e.Message));
-                throw ce;
+                throw new COMException(String.Format("Failed to encrypt password - {0}", e.Message));
             }
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::EncryptPassword()");
         }
@@ -274,9 +258,7 @@ namespace VirtualizationDLL
             catch (Exception e)
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CVirtualMachine::getLSILogicAttributes() - Failed: {0}", e.Message);
-                COMException ce;
-                ce = new COMException(String.Format("Failed to get LSILogicAttributes- {0}", e.Message));
-                throw ce;
+                throw new COMException(String.Format("Failed to get LSILogicAttributes- {0}", e.Message));
             }
 
         }
@@ -295,9 +277,7 @@ namespace VirtualizationDLL
             catch (Exception e)
             {
                 m_Log.TraceEvent(TraceEventType.Critical, (int)LogTraceEventType.Critical, "CVirtualMachine::getVersionInfo() - Failed: {0}", e.Message);
-                COMException ce;
-                ce = new COMException(String.Format("Failed to get Esx Server Version Info- {0}", e.Message));
-                throw ce;
+                throw new COMException(String.Format("Failed to get Esx Server Version Info- {0}", e.Message));
             }
         }
     }
