@@ -369,7 +369,7 @@ namespace VirtualizationDLL
                     }
 
                     // Add the unit number to the available queue
-                    if (nUnit != 7 && result == false)
+                    if (nUnit != nReservedUnitNumber && result == false)
                     {
                         ControllerNumber ctrlNumber = new ControllerNumber();
                         ctrlNumber.nControllerKey = (int)nControllerKey;
@@ -671,8 +671,7 @@ namespace VirtualizationDLL
                                 m_FcpAdapterList = new Hashtable();
                             }
 
-                            HostFibreChannelHba fcHba = new HostFibreChannelHba();
-                            fcHba = (HostFibreChannelHba)hostBusAdapter[i];
+                            HostFibreChannelHba fcHba = (HostFibreChannelHba)hostBusAdapter[i];
                             m_FcpAdapterList.Add(nCount_FCP_HBA, fcHba);
 
                             #region LOG
@@ -706,8 +705,7 @@ namespace VirtualizationDLL
                             m_LunList = new Hashtable();
                         }
 
-                        ScsiLun scsiLun = new ScsiLun();
-                        scsiLun = scsiLUN[j];
+                        ScsiLun scsiLun = scsiLUN[j];
                         m_LunList.Add(scsiLun.uuid, scsiLun); // scsiLUN[j].uuid is unique and hence used.
 
                         #region LOG
@@ -1363,9 +1361,7 @@ namespace VirtualizationDLL
                     m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::AddVirtualDisk() - Attempt #{0}", tryCounter);
                     #endregion // LOG
 
-                    ManagedObjectReference mor_Task = null;
-
-                    mor_Task = m_ServiceContent.Service.ReconfigVM_Task(m_ThisVM, spec);
+                    ManagedObjectReference mor_Task = m_ServiceContent.Service.ReconfigVM_Task(m_ThisVM, spec);
 
                     if (mor_Task != null)
                     {
@@ -1566,8 +1562,7 @@ namespace VirtualizationDLL
 
                                     // Reconfigure the VM
 
-                                    ManagedObjectReference mor_Task = null;
-                                    mor_Task = m_ServiceContent.Service.ReconfigVM_Task(m_ThisVM, configSpecRemove);
+                                    ManagedObjectReference mor_Task = m_ServiceContent.Service.ReconfigVM_Task(m_ThisVM, configSpecRemove);
 
                                     if (mor_Task != null)
                                     {
@@ -1799,9 +1794,7 @@ namespace VirtualizationDLL
 
                                     if (ncontroller_id == ctr.busNumber)
                                     {
-                                        Int32 retKey = device[i].key;
-
-                                        return retKey;
+                                        return device[i].key;
                                     }
                                 }
                             }
@@ -1902,12 +1895,11 @@ namespace VirtualizationDLL
             try
             {
                 RegistryKey rkParent = Registry.LocalMachine.OpenSubKey(strReg_Vmware);
-                string strEncyryptedpwd = null;
-                strEncyryptedpwd = (string)rkParent.GetValue(str_Password);
+                string strEncryptedPassword = (string)rkParent.GetValue(str_Password);
                 rkParent.Close();
 
                 // Convert Base 64
-                byte[] dec_pwd = Convert.FromBase64String(strEncyryptedpwd);
+                byte[] dec_pwd = Convert.FromBase64String(strEncryptedPassword);
 
                 // Get decrypted string: encryptPassword protected it with this machine's data
                 // protection key
@@ -2112,10 +2104,8 @@ namespace VirtualizationDLL
             spec.objectSet[0].skip = false;
             spec.objectSet[0].selectSet = new SelectionSpec[] { ts };
 
-            ObjectContent[] ocs = m_ServiceContent.propertyCollector
+            return m_ServiceContent.propertyCollector
                     .RetrieveProperties(new PropertyFilterSpec[] { spec });
-
-            return ocs;
         }
 
         /// <summary>

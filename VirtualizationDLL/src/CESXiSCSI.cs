@@ -747,8 +747,6 @@ namespace VirtualizationDLL
                                         int index = 0;
                                         foreach (HostScsiTopologyLun lun in target.lun)
                                         {
-                                            String p = lun.scsiLun;
-
                                             // OSLUN is always 0. Only the target-side LUN number
                                             // is filled in.
                                             luns[index].OSLUN = 0;
