@@ -423,7 +423,7 @@ namespace VirtualizationDLL
                         // Matches are stored under dense keys 0..index-1, so the loop below can
                         // read them in order. Their order follows the enumeration order of
                         // LunList.
-                        HbaLuns.Add(index++, (VimWrap.ScsiLun)(ide.Value));
+                        HbaLuns.Add(index++, ide.Value);
                     }
                 }
                 if (index > 0)

@@ -553,7 +553,7 @@ namespace VirtualizationDLL
                 Connect();
             }
 
-            ManagedObjectReference mor_FolderContents = (ManagedObjectReference)m_ServiceContent.rootFolder;
+            ManagedObjectReference mor_FolderContents = m_ServiceContent.rootFolder;
 
             try
             {
@@ -675,7 +675,7 @@ namespace VirtualizationDLL
                             m_FcpAdapterList.Add(nCount_FCP_HBA, fcHba);
 
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added FCP HBA ({0}) to adapter list at index [{1}]", ((HostHostBusAdapter)(HostFibreChannelHba)m_FcpAdapterList[nCount_FCP_HBA]).key, nCount_FCP_HBA);
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added FCP HBA ({0}) to adapter list at index [{1}]", ((HostFibreChannelHba)m_FcpAdapterList[nCount_FCP_HBA]).key, nCount_FCP_HBA);
                             #endregion // LOG
 
                             nCount_FCP_HBA++;
@@ -691,7 +691,7 @@ namespace VirtualizationDLL
                             m_ISCSIAdapterList.Add(nCount_iSCSI_HBA, iSCSIHba);
 
                             #region LOG
-                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added iSCSI HBA ({0}) to adapter list at index [{1}]", ((HostHostBusAdapter)(HostInternetScsiHba)m_ISCSIAdapterList[nCount_iSCSI_HBA]).key, nCount_iSCSI_HBA);
+                            m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added iSCSI HBA ({0}) to adapter list at index [{1}]", ((HostInternetScsiHba)m_ISCSIAdapterList[nCount_iSCSI_HBA]).key, nCount_iSCSI_HBA);
                             #endregion // LOG
 
                             nCount_iSCSI_HBA++;
@@ -709,7 +709,7 @@ namespace VirtualizationDLL
                         m_LunList.Add(scsiLun.uuid, scsiLun); // scsiLUN[j].uuid is unique and hence used.
 
                         #region LOG
-                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added Scsi LUN ({0}) to lun list at index [{1}]", ((HostDevice)(ScsiLun)m_LunList[scsiLun.uuid]).deviceName, scsiLun.uuid);
+                        m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "CESXServerProxy::RescanAndRefreshHBAInformation() - Added Scsi LUN ({0}) to lun list at index [{1}]", ((ScsiLun)m_LunList[scsiLun.uuid]).deviceName, scsiLun.uuid);
                         #endregion // LOG
                     }
                 }
@@ -879,10 +879,10 @@ namespace VirtualizationDLL
                                 if (0 == strInitiator.CompareTo(FormatWWN(fcHba.portWorldWideName)))
                                 {
                                     #region LOG
-                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "HBA Device name is {0}", ((HostHostBusAdapter)fcHba).device);
+                                    m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "HBA Device name is {0}", fcHba.device);
                                     #endregion // LOG
 
-                                    strDeviceFound = ((HostHostBusAdapter)fcHba).device;
+                                    strDeviceFound = fcHba.device;
                                 }
                             }
                         }
@@ -998,9 +998,9 @@ namespace VirtualizationDLL
                             if (0 == strInitiator.CompareTo(FormatWWN(fcHba.portWorldWideName)))
                             {
                                 #region LOG
-                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "HBA Device name is {0}", ((HostHostBusAdapter)fcHba).device);
+                                m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "HBA Device name is {0}", fcHba.device);
                                 #endregion // LOG
-                                strDeviceFound = ((HostHostBusAdapter)fcHba).device;
+                                strDeviceFound = fcHba.device;
                             }
                         }
                     }
@@ -1130,7 +1130,7 @@ namespace VirtualizationDLL
                 Connect();
             }
 
-            ManagedObjectReference mor_FolderContents = (ManagedObjectReference)m_ServiceContent.rootFolder;
+            ManagedObjectReference mor_FolderContents = m_ServiceContent.rootFolder;
 
             try
             {
@@ -1308,7 +1308,7 @@ namespace VirtualizationDLL
                 VirtualDisk disk = new VirtualDisk();
                 disk.capacityInKB = (long)nSizeInKB;
 
-                spec.deviceChange[0].device = (VirtualDevice)disk;
+                spec.deviceChange[0].device = disk;
 
                 VirtualDiskRawDiskMappingVer1BackingInfo rdm = new VirtualDiskRawDiskMappingVer1BackingInfo();
                 rdm.compatibilityMode = str_physicalMode;
@@ -1321,8 +1321,7 @@ namespace VirtualizationDLL
                 rdm.fileName = "";
                 rdm.diskMode = "";
 
-                spec.deviceChange[0].device.backing =
-                    (VirtualDeviceBackingInfo)rdm;
+                spec.deviceChange[0].device.backing = rdm;
                 spec.deviceChange[0].device.connectable =
                     new VirtualDeviceConnectInfo();
                 spec.deviceChange[0].device.connectable.allowGuestControl = false;
@@ -2066,7 +2065,7 @@ namespace VirtualizationDLL
             ManagedObjectReference rootFolder = root;
             if (rootFolder == null)
             {
-                rootFolder = (ManagedObjectReference)m_ServiceContent.rootFolder;
+                rootFolder = m_ServiceContent.rootFolder;
             }
 
             TraversalSpec ts = null;

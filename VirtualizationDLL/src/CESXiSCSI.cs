@@ -221,9 +221,9 @@ namespace VirtualizationDLL
                     else
                     {
                         m_Log.TraceInformation("CESXiSCSI::GetAdapterName() - Found adapter {0} at index {1}",
-                             ((HostHostBusAdapter)(HostInternetScsiHba)m_Proxy.iSCSIAdapterList[(int)adapterIndex]).key, adapterIndex);
+                             ((HostInternetScsiHba)m_Proxy.iSCSIAdapterList[(int)adapterIndex]).key, adapterIndex);
 
-                        strAdaptername = ((HostHostBusAdapter)(HostInternetScsiHba)m_Proxy.iSCSIAdapterList[((int)adapterIndex)]).key;
+                        strAdaptername = ((HostInternetScsiHba)m_Proxy.iSCSIAdapterList[(int)adapterIndex]).key;
                     }
                 }
                 else
@@ -390,7 +390,7 @@ namespace VirtualizationDLL
                     }
 
                     Sessions.pSessionList = ptr;
-                    Sessions.size = (int)sessionList.Length;
+                    Sessions.size = sessionList.Length;
                 }
             }
             catch (Exception xc)
@@ -479,7 +479,7 @@ namespace VirtualizationDLL
                     }
 
                     Connections.pConnectionList = ptr;
-                    Connections.size = (int)connectionList.Length;
+                    Connections.size = connectionList.Length;
                 }
                 else
                 {
@@ -664,7 +664,7 @@ namespace VirtualizationDLL
                     }
 
                     Mappings.pTargetMappingList = ptr;
-                    Mappings.size = (int)targetMappingList.Length;
+                    Mappings.size = targetMappingList.Length;
                 }
                 else
                 {
@@ -742,7 +742,7 @@ namespace VirtualizationDLL
                                         // A matching target with no LUNs leaves luns null, so the
                                         // result is success with size 0.
                                         Luns.size = target.lun.Length;
-                                        luns = new V_SCSI_LUN_LIST[(uint)target.lun.Length];
+                                        luns = new V_SCSI_LUN_LIST[target.lun.Length];
 
                                         int index = 0;
                                         foreach (HostScsiTopologyLun lun in target.lun)
@@ -789,7 +789,7 @@ namespace VirtualizationDLL
                     }
 
                     Luns.pLunList = ptr;
-                    Luns.size = (int)luns.Length;
+                    Luns.size = luns.Length;
                 }
                 else
                 {
@@ -1168,7 +1168,7 @@ namespace VirtualizationDLL
 
                             for (int index = 0; index < atml.size; index++)
                             {
-                                info = (V_ISCSI_TARGET_MAPPING)Marshal.PtrToStructure((IntPtr)(((IntPtr)atml.pTargetMappingList).ToInt64() + ptrTargetMapping), typeof(V_ISCSI_TARGET_MAPPING));
+                                info = (V_ISCSI_TARGET_MAPPING)Marshal.PtrToStructure((IntPtr)(atml.pTargetMappingList.ToInt64() + ptrTargetMapping), typeof(V_ISCSI_TARGET_MAPPING));
 
                                 // A mapping counts only when its TargetName, which is the address
                                 // part before the first ':', and both session ID halves match, and
@@ -1360,12 +1360,12 @@ namespace VirtualizationDLL
                         // above is sent as is.
                         if (TargetIPPort >= 0)
                         {
-                            TargetSet[0].port = (int)TargetIPPort;
+                            TargetSet[0].port = TargetIPPort;
                             TargetSet[0].portSpecified = true;
                         }
                         else
                         {
-                            TargetSet[0].port = (int)0;
+                            TargetSet[0].port = 0;
                             TargetSet[0].portSpecified = false;
                         }
 
@@ -1433,12 +1433,12 @@ namespace VirtualizationDLL
                         // may not match the entry.
                         if (TargetIPPort >= 0)
                         {
-                            TargetSet[0].port = (int)TargetIPPort;
+                            TargetSet[0].port = TargetIPPort;
                             TargetSet[0].portSpecified = true;
                         }
                         else
                         {
-                            TargetSet[0].port = (int)0;
+                            TargetSet[0].port = 0;
                             TargetSet[0].portSpecified = false;
                         }
 
@@ -1515,7 +1515,7 @@ namespace VirtualizationDLL
                 else
                 {
                     m_Log.TraceInformation("CESXiSCSI::ReportIScsiTargets() - Found adapter {0} at index {1}",
-                         ((HostHostBusAdapter)(HostInternetScsiHba)m_Proxy.iSCSIAdapterList[(int)adapterIndex]).key, adapterIndex);
+                         ((HostInternetScsiHba)m_Proxy.iSCSIAdapterList[(int)adapterIndex]).key, adapterIndex);
 
                     HostInternetScsiHbaSendTarget[] sendTargets = ((HostInternetScsiHba)m_Proxy.iSCSIAdapterList[(int)adapterIndex]).configuredSendTarget;
                     HostInternetScsiHbaStaticTarget[] staticTargets = ((HostInternetScsiHba)m_Proxy.iSCSIAdapterList[(int)adapterIndex]).configuredStaticTarget;
@@ -1526,7 +1526,7 @@ namespace VirtualizationDLL
                     {
                         lists.Target = new String[sendTargets.Length + staticTargets.Length];
 
-                        UInt32 count = (UInt32)(Convert.ToInt32(sendTargets.Length + staticTargets.Length));
+                        UInt32 count = (UInt32)(sendTargets.Length + staticTargets.Length);
 
                         lists.Count = count;
                         Count = count;
