@@ -626,7 +626,7 @@ namespace VirtualizationDLL
                     ManagedObjectReference mor_Datacenter = GetFirstDecendentMoRef(null, "Datacenter");
                     ManagedObjectReference mor_HostFolder = GetMoRefProp(mor_Datacenter, "hostFolder");
                     ManagedObjectReference computeResource = GetFirstDecendentMoRef(mor_HostFolder, "ComputeResource");
-                    ManagedObjectReference hostStorageSystem = objectContent[0].obj;
+                    ManagedObjectReference hostSystem = objectContent[0].obj;
                     ManagedObjectReference storageSystem = (ManagedObjectReference)objectContent[0].propSet[0].val;
 
                     #region LOG
@@ -809,8 +809,8 @@ namespace VirtualizationDLL
                     m_password = (string)rkParent.GetValue(str_Password);
                     rkParent.Close();
 
-                    m_url = str_concat1 + m_url;
-                    m_url += str_concat2;
+                    m_url = str_urlPrefix + m_url;
+                    m_url += str_urlSuffix;
 
                     m_password = DecryptPassword();
                 }
@@ -899,11 +899,11 @@ namespace VirtualizationDLL
                             m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Comparing the GetLUNINformation for lun {0}", scsiLUN[counter].canonicalName);
                             #endregion // LOG
 
-                            string[] astrWWN = strSearchString.Split(':');
+                            string[] astrCanonicalName = strSearchString.Split(':');
 
-                            if (astrWWN[0].CompareTo(strDeviceFound) == 0)
+                            if (astrCanonicalName[0].CompareTo(strDeviceFound) == 0)
                             {
-                                if (0 == astrWWN[2].CompareTo(LUN_id.ToString()))
+                                if (0 == astrCanonicalName[2].CompareTo(LUN_id.ToString()))
                                 {
                                     if (CheckForLUNAvailability(ref targetlun) == true)
                                     {
@@ -1017,11 +1017,11 @@ namespace VirtualizationDLL
                         m_Log.TraceEvent(System.Diagnostics.TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Comparing the DeleteLunInformation for lun {0}", scsiLUN[counter].canonicalName);
                         #endregion // LOG
 
-                        string[] astrWWN = strSearchString.Split(':');
+                        string[] astrCanonicalName = strSearchString.Split(':');
 
-                        if (astrWWN[0].CompareTo(strDeviceFound) == 0)
+                        if (astrCanonicalName[0].CompareTo(strDeviceFound) == 0)
                         {
-                            if (0 == astrWWN[2].CompareTo(LUN_id.ToString()))
+                            if (0 == astrCanonicalName[2].CompareTo(LUN_id.ToString()))
                             {
                                 if (CheckForLUNAvailability(ref targetlun) == true)
                                 {
@@ -1191,13 +1191,13 @@ namespace VirtualizationDLL
             #endregion // LOG
 
             // Get a list of the Registered VMs
-            ObjectContent[] dcList = GetVirtualMachines();
+            ObjectContent[] vmList = GetVirtualMachines();
 
             #region LOG
             m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "Got the Virtual machines");
             #endregion // LOG
 
-            if (dcList.Length > 0)
+            if (vmList.Length > 0)
             {
                 try
                 {
@@ -1209,7 +1209,7 @@ namespace VirtualizationDLL
                     #endregion // LOG
 
                     // For all the Virtual Machines
-                    foreach (ObjectContent oc in dcList)
+                    foreach (ObjectContent oc in vmList)
                     {
                         // Get the Virtual Machine summary information
                         ObjectContent[] ocn = GetObjectProperties(oc.obj, new String[] { "summary" });
@@ -1268,7 +1268,7 @@ namespace VirtualizationDLL
             }
 
             // Get a list of the Registered VMs
-            ObjectContent[] dcList = GetVirtualMachines();
+            ObjectContent[] vmList = GetVirtualMachines();
 
             try
             {
@@ -1312,7 +1312,7 @@ namespace VirtualizationDLL
 
                 VirtualDiskRawDiskMappingVer1BackingInfo rdm = new VirtualDiskRawDiskMappingVer1BackingInfo();
                 rdm.compatibilityMode = str_physicalMode;
-                rdm.deviceName = str_devicename + strDevicename;
+                rdm.deviceName = str_devicePath + strDevicename;
 
                 #region LOG
                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)LogTraceEventType.Information, "The DeviceName is {0}", rdm.deviceName);
@@ -1454,7 +1454,7 @@ namespace VirtualizationDLL
 
             // AddVirtualDisk gives the host the device name under the disks path, so the mapping is
             // looked up by that same name.
-            if (DeleteRawDeviceMapping(str_devicename + strDevicename, strLunUuid) != true)
+            if (DeleteRawDeviceMapping(str_devicePath + strDevicename, strLunUuid) != true)
             {
                 throw new Exception("Error Deleting Raw Device Mapping - could not remove the Raw Device mapping from this VM");
             }
@@ -1929,7 +1929,7 @@ namespace VirtualizationDLL
 
             try
             {
-                RegistryKey rkParent = Registry.LocalMachine.OpenSubKey(strRegKy);
+                RegistryKey rkParent = Registry.LocalMachine.OpenSubKey(strReg_VmMemCtl);
                 if (rkParent != null)
                 {
                     // Read the Display Name key from registry
@@ -1937,7 +1937,7 @@ namespace VirtualizationDLL
                     rkParent.Close();
                     if (strTempValue != null)
                     {
-                        if (0 == strTempValue.CompareTo(strValue))
+                        if (0 == strTempValue.CompareTo(strVmMemCtlDisplayName))
                         {
                             bESXGuestOS = true;
                         }
@@ -2424,19 +2424,19 @@ namespace VirtualizationDLL
         const int WAITING_TIME = 5000; // 5 seconds before it accesses the LUN
         const int RETRY_COUNT = 3; // 5 seconds * 3 times for none connections
 
-        private string strRegKy = "SYSTEM\\CurrentControlSet\\Services\\VMMEMCTL";
+        private string strReg_VmMemCtl = "SYSTEM\\CurrentControlSet\\Services\\VMMEMCTL";
         private string strDisplayName = "DisplayName";
-        private string strValue = "VMware server memory controller";
+        private string strVmMemCtlDisplayName = "VMware server memory controller";
 
         private string strReg_Vmware = "SYSTEM\\CurrentControlSet\\Services\\SWSvc\\VMwareEsx";
         private string str_url = "url";
         private string str_username = "username";
         private string str_Password = "password";
-        private string str_concat1 = "https://";
-        private string str_concat2 = ":443/sdk";
+        private string str_urlPrefix = "https://";
+        private string str_urlSuffix = ":443/sdk";
 
         private string str_physicalMode = "physicalMode";
-        private string str_devicename = "/vmfs/devices/disks/";
+        private string str_devicePath = "/vmfs/devices/disks/";
         Int32 nReservedUnitNumber = 7;
         Int32 nLastUnitNumber = 15;
 

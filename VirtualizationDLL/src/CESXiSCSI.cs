@@ -614,9 +614,9 @@ namespace VirtualizationDLL
                         if (((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).address != null)
                         {
                             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Transport address '{0}'", ((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).address[0]);
-                            String strArrayName = ((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).address[0];
+                            String strTargetAddress = ((HostInternetScsiTargetTransport)((HostScsiTopologyTarget)ideTargetMapping.Value).transport).address[0];
 
-                            String[] strArray = strArrayName.Split(new Char[] { ':' });
+                            String[] strArray = strTargetAddress.Split(new Char[] { ':' });
 
                             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "CESXiSCSI::ReportActiveIScsiTargetMappings()- Target '{0}'", strArray[0]);
                             // Only targets that this instance opened get a session ID. Targets
@@ -727,9 +727,9 @@ namespace VirtualizationDLL
                             if (target.transport.GetType().Name.IndexOf("HostInternetScsiTargetTransport") >= 0 &&
                                 ((HostInternetScsiTargetTransport)target.transport).address != null)
                             {
-                                string strArrayName = ((HostInternetScsiTargetTransport)target.transport).address[0];
+                                string strTargetAddress = ((HostInternetScsiTargetTransport)target.transport).address[0];
 
-                                String[] strArray = strArrayName.Split(new Char[] { ':' });
+                                String[] strArray = strTargetAddress.Split(new Char[] { ':' });
 
                                 if (Target == strArray[0])
                                 {
@@ -1163,12 +1163,12 @@ namespace VirtualizationDLL
                             // * szTargetMapping. For example, entry 2 starts two structure sizes
                             // past the block start.
                             int szTargetMapping = Marshal.SizeOf(typeof(V_ISCSI_TARGET_MAPPING));
-                            int ptrTargetMapping = 0;
+                            int nTargetMappingOffset = 0;
                             V_ISCSI_TARGET_MAPPING info;
 
                             for (int index = 0; index < atml.size; index++)
                             {
-                                info = (V_ISCSI_TARGET_MAPPING)Marshal.PtrToStructure((IntPtr)(atml.pTargetMappingList.ToInt64() + ptrTargetMapping), typeof(V_ISCSI_TARGET_MAPPING));
+                                info = (V_ISCSI_TARGET_MAPPING)Marshal.PtrToStructure((IntPtr)(atml.pTargetMappingList.ToInt64() + nTargetMappingOffset), typeof(V_ISCSI_TARGET_MAPPING));
 
                                 // A mapping counts only when its TargetName, which is the address
                                 // part before the first ':', and both session ID halves match, and
@@ -1184,7 +1184,7 @@ namespace VirtualizationDLL
                                     break;
                                 }
 
-                                ptrTargetMapping += szTargetMapping;
+                                nTargetMappingOffset += szTargetMapping;
                             }
 
                             // The block and the strings marshalled into it are released here.
@@ -1228,9 +1228,9 @@ namespace VirtualizationDLL
                                                     //
                                                     if (((HostInternetScsiTargetTransport)target.transport).address != null)
                                                     {
-                                                        string strArrayName = ((HostInternetScsiTargetTransport)target.transport).address[0];
+                                                        string strTargetAddress = ((HostInternetScsiTargetTransport)target.transport).address[0];
 
-                                                        string[] strArray = strArrayName.Split(new Char[] { ':' });
+                                                        string[] strArray = strTargetAddress.Split(new Char[] { ':' });
 
                                                         // The first matching address in topology order wins.
                                                         // Any later adapter that lists the same address is

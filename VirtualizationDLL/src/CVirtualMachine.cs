@@ -55,7 +55,7 @@ namespace VirtualizationDLL
         public bool initialize()
         {
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CVirtualMachine::initialize()");
-            bool bInitiatorName = false;
+            bool bInitialized = false;
 
             try
             {
@@ -77,7 +77,7 @@ namespace VirtualizationDLL
                 m_iSCSI = new CESXiSCSI();
                 if (m_iSCSI.initialize() == true)
                 {
-                    bInitiatorName = true;
+                    bInitialized = true;
                     m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "VirtualMachine::initialize() - m_iSCSI initialized");
                 }
                 else
@@ -93,7 +93,7 @@ namespace VirtualizationDLL
             }
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Virtual Machine is Initialized ");
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::initialize()");
-            return bInitiatorName;
+            return bInitialized;
         }
 
         public void addVirtualDisk(UInt32 nLunId, String strInitiatorName, UInt64 nSizeInKB, out UInt32 outControllerKey, out bool bSuccess)
@@ -170,18 +170,18 @@ namespace VirtualizationDLL
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Start CVirtualMachine::ValidateUserCredentials()");
 
             // Bugid: 225990 : setting default value to false
-            bool strConnected = false;
+            bool bConnected = false;
             try
             {
                 CESXServerProxy objEsxServerProxy = CESXServerProxy.GetESXServerProxy();
                 objEsxServerProxy.setUserCredentials(strUrl, strUser, strPassword);
 
-                strConnected = objEsxServerProxy.Connect();
-                if (strConnected)
+                bConnected = objEsxServerProxy.Connect();
+                if (bConnected)
                 {
                     objEsxServerProxy.Disconnect();
                 }
-                strConnect = strConnected ? "Passed" : "Failed";
+                strConnect = bConnected ? "Passed" : "Failed";
                 m_Log.TraceInformation("Connection Successfull");
             }
             catch (Exception e)
@@ -191,7 +191,7 @@ namespace VirtualizationDLL
                 throw new COMException(String.Format("Failed ValidateUserCredentials() -- The exception message is - {0}", e.Message));
             }
             m_Log.TraceEvent(TraceEventType.Verbose, (int)LogTraceEventType.Verbose, "Finish CVirtualMachine::ValidateUserCredentials()");
-            return strConnected;
+            return bConnected;
         }
 
         public void encryptPassword(String strPassword)
@@ -200,10 +200,10 @@ namespace VirtualizationDLL
             try
             {
                 //Direct conversion from string to byte[] will lose some characters
-                byte[] cipherData = System.Text.Encoding.UTF8.GetBytes(strPassword);
+                byte[] passwordData = System.Text.Encoding.UTF8.GetBytes(strPassword);
 
                 // Protected with this machine's data protection key, which init reads it back with
-                byte[] encrypted = ProtectedData.Protect(cipherData, null, DataProtectionScope.LocalMachine);
+                byte[] encrypted = ProtectedData.Protect(passwordData, null, DataProtectionScope.LocalMachine);
 
                 string strEncrypted = System.Convert.ToBase64String(encrypted, 0, encrypted.Length);
 
