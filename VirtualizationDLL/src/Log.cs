@@ -97,8 +97,7 @@ namespace VirtualizationDLL
                 _virtualizationLog.Switch = new SourceSwitch("virtualSourceSwitch", GetTraceLevel());
                 _virtualizationLog.Listeners.Remove("Default");
                 _virtualizationLog.Listeners.Add(m_twTextListener);
-                Process cProc = Process.GetCurrentProcess();
-                m_nProcessId = cProc.Id;
+                m_nProcessId = Process.GetCurrentProcess().Id;
                 TraceInformation("Begin Log");
             }
             catch (Exception e)
