@@ -66,7 +66,7 @@ namespace VimWrap
                 // Cache and record are written together so the converted record carries the same
                 // alarm.
                 alarmEx = value;
-                _wrapped.alarm = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.alarm = value;
             }
         }
     }

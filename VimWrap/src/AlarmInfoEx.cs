@@ -117,7 +117,7 @@ namespace VimWrap
                 // Sets the cache and the record's reference together. Bypassing this setter by
                 // editing the record directly would split them.
                 alarmEx = value;
-                _wrapped.alarm = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.alarm = value;
             }
         }
 
@@ -139,7 +139,7 @@ namespace VimWrap
             set {
                 // Kept in step with the record the same way as alarm.
                 entityEx = value;
-                _wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.entity = value;
             }
         }
 

@@ -57,7 +57,7 @@ namespace VimWrap
             set {
                 // Updates cache and record together so the getter and the converted record agree.
                 alarmEx = value;
-                _wrapped.alarm = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.alarm = value;
             }
         }
 
@@ -70,7 +70,7 @@ namespace VimWrap
             set {
                 // The entity follows the same write-through rule as the alarm.
                 entityEx = value;
-                _wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.entity = value;
             }
         }
 

@@ -55,10 +55,10 @@ namespace VimWrap
                 return keyEx;
             }
             set {
-                // Writes the cached VM and the record's reference together. The value goes through
-                // ManagedObject before conversion to a reference.
+                // Writes the cached VM and the record's reference together. The reference comes from
+                // the implicit conversion that ManagedObject declares.
                 keyEx = value;
-                _wrapped.key = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.key = value;
             }
         }
 

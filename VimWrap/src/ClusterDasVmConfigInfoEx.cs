@@ -55,7 +55,7 @@ namespace VimWrap
             set {
                 // Cache and record are set together so the getter matches the converted record.
                 keyEx = value;
-                _wrapped.key = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.key = value;
             }
         }
 

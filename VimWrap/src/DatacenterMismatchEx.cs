@@ -61,7 +61,7 @@ namespace VimWrap
                 // Updates both the cached object and the record, so the getter and the converted
                 // record stay in step.
                 expectedDatacenterEx = value;
-                _wrapped.expectedDatacenter = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.expectedDatacenter = value;
             }
         }
 

@@ -60,7 +60,7 @@ namespace VimWrap
                 // The cached Datastore and the record's reference are written together so they
                 // stay in agreement.
                 datastoreEx = value;
-                _wrapped.datastore = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.datastore = value;
             }
         }
 
@@ -82,7 +82,7 @@ namespace VimWrap
             set {
                 // The host is kept in step the same way as the datastore.
                 hostEx = value;
-                _wrapped.host = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.host = value;
             }
         }
     }

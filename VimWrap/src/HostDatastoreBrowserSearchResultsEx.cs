@@ -50,7 +50,7 @@ namespace VimWrap
             set
             {
                 datastoreEx = value;
-                _wrapped.datastore = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.datastore = value;
             }
         }
         public FileInfo[] file

@@ -61,7 +61,7 @@ namespace VimWrap
             set
             {
                 leaseEx = value;
-                _wrapped.lease = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.lease = value;
             }
         }
     }

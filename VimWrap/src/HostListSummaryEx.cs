@@ -66,7 +66,7 @@ namespace VimWrap
             set
             {
                 hostEx = value;
-                _wrapped.host = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.host = value;
             }
         }
         public ManagedEntityStatus overallStatus

@@ -54,7 +54,7 @@ namespace VimWrap
             set
             {
                 hostEx = value;
-                _wrapped.host = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.host = value;
             }
         }
     }

@@ -55,7 +55,7 @@ namespace VimWrap
             set
             {
                 dstTaskEx = value;
-                _wrapped.dstTask = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.dstTask = value;
             }
         }
     }

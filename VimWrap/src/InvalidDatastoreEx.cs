@@ -53,10 +53,10 @@ namespace VimWrap
                 return datastoreEx;
             }
             set {
-                // Writes the cache and the record together. The value passes through ManagedObject
-                // to reach the reference conversion.
+                // Writes the cache and the record together. The reference comes from the implicit
+                // conversion that ManagedObject declares.
                 datastoreEx = value;
-                _wrapped.datastore = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.datastore = value;
             }
         }
 

@@ -55,7 +55,7 @@ namespace VimWrap
                 // Cache and record are updated together so the getter matches the converted
                 // record.
                 targetEx = value;
-                _wrapped.target = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.target = value;
             }
         }
     }

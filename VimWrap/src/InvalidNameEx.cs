@@ -55,7 +55,7 @@ namespace VimWrap
             set {
                 // Keeps the cached entity and the record's reference in agreement.
                 entityEx = value;
-                _wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.entity = value;
             }
         }
 

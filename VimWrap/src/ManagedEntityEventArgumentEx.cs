@@ -55,7 +55,7 @@ namespace VimWrap
             set
             {
                 entityEx = value;
-                _wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.entity = value;
             }
         }
     }

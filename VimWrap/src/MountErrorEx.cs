@@ -62,10 +62,10 @@ namespace VimWrap
                 return vmEx;
             }
             set {
-                // Cache and record are written together. The value goes through ManagedObject
-                // before conversion to a reference.
+                // Cache and record are written together. The reference comes from the implicit
+                // conversion that ManagedObject declares.
                 vmEx = value;
-                _wrapped.vm = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.vm = value;
             }
         }
     }

@@ -58,7 +58,7 @@ namespace VimWrap
             set
             {
                 networkEx = value;
-                _wrapped.network = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.network = value;
             }
         }
     }

@@ -55,7 +55,7 @@ namespace VimWrap
             set {
                 // Keeps the cached object and the record's reference in step.
                 computeResourceEx = value;
-                _wrapped.computeResource = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.computeResource = value;
             }
         }
     }

@@ -49,7 +49,7 @@ namespace VimWrap
             set
             {
                 entityEx = value;
-                _wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.entity = value;
             }
         }
     }

@@ -49,7 +49,7 @@ namespace VimWrap
             set
             {
                 filterEx = value;
-                _wrapped.filter = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.filter = value;
             }
         }
         public MissingObject[] missingSet

@@ -60,7 +60,7 @@ namespace VimWrap
             set
             {
                 entityEx = value;
-                _wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.entity = value;
             }
         }
         /// <summary>

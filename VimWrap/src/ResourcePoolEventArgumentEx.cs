@@ -55,7 +55,7 @@ namespace VimWrap
             set
             {
                 resourcePoolEx = value;
-                _wrapped.resourcePool = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.resourcePool = value;
             }
         }
     }

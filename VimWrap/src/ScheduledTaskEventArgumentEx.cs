@@ -54,7 +54,7 @@ namespace VimWrap
             set
             {
                 scheduledTaskEx = value;
-                _wrapped.scheduledTask = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.scheduledTask = value;
             }
         }
     }

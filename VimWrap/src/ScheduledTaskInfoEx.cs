@@ -87,7 +87,7 @@ namespace VimWrap
             set
             {
                 activeTaskEx = value;
-                _wrapped.activeTask = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.activeTask = value;
             }
         }
         private ManagedEntity entityEx;
@@ -100,7 +100,7 @@ namespace VimWrap
             set
             {
                 entityEx = value;
-                _wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.entity = value;
             }
         }
         public LocalizedMethodFault error
@@ -158,7 +158,7 @@ namespace VimWrap
             set
             {
                 scheduledTaskEx = value;
-                _wrapped.scheduledTask = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.scheduledTask = value;
             }
         }
         public TaskInfoState state

@@ -150,10 +150,10 @@ namespace VimWrap
 			set
 			{
 				accountManagerEx = value;
-				// The cast goes through ManagedObject to get the raw reference. The cached wrapper
-				// is stored first and the raw field second, so if the conversion throws, the two
-				// are left out of step.
-				_wrapped.accountManager = (ManagedObjectReference)(ManagedObject)value;
+				// The raw reference comes from the implicit conversion that ManagedObject declares,
+				// which gives null for a null wrapper. The cached wrapper is stored first and the
+				// raw field second.
+				_wrapped.accountManager = value;
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace VimWrap
 			set
 			{
 				alarmManagerEx = value;
-				_wrapped.alarmManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.alarmManager = value;
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace VimWrap
 			set
 			{
 				authorizationManagerEx = value;
-				_wrapped.authorizationManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.authorizationManager = value;
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace VimWrap
 			set
 			{
 				customFieldsManagerEx = value;
-				_wrapped.customFieldsManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.customFieldsManager = value;
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace VimWrap
 			set
 			{
 				customizationSpecManagerEx = value;
-				_wrapped.customizationSpecManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.customizationSpecManager = value;
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace VimWrap
 			set
 			{
 				diagnosticManagerEx = value;
-				_wrapped.diagnosticManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.diagnosticManager = value;
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace VimWrap
 			set
 			{
 				eventManagerEx = value;
-				_wrapped.eventManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.eventManager = value;
 			}
 		}
 
@@ -244,7 +244,7 @@ namespace VimWrap
 			set
 			{
 				licenseManagerEx = value;
-				_wrapped.licenseManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.licenseManager = value;
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace VimWrap
 			set
 			{
 				perfManagerEx = value;
-				_wrapped.perfManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.perfManager = value;
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace VimWrap
 			set
 			{
 				propertyCollectorEx = value;
-				_wrapped.propertyCollector = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.propertyCollector = value;
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace VimWrap
 			set
 			{
 				rootFolderEx = value;
-				_wrapped.rootFolder = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.rootFolder = value;
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace VimWrap
 			set
 			{
 				scheduledTaskManagerEx = value;
-				_wrapped.scheduledTaskManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.scheduledTaskManager = value;
 			}
 		}
 
@@ -309,7 +309,7 @@ namespace VimWrap
 			set
 			{
 				searchIndexEx = value;
-				_wrapped.searchIndex = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.searchIndex = value;
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace VimWrap
 			set
 			{
 				sessionManagerEx = value;
-				_wrapped.sessionManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.sessionManager = value;
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace VimWrap
 			set
 			{
 				settingEx = value;
-				_wrapped.setting = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.setting = value;
 			}
 		}
 
@@ -348,7 +348,7 @@ namespace VimWrap
 			set
 			{
 				taskManagerEx = value;
-				_wrapped.taskManager = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.taskManager = value;
 			}
 		}
 
@@ -361,7 +361,7 @@ namespace VimWrap
 			set
 			{
 				userDirectoryEx = value;
-				_wrapped.userDirectory = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.userDirectory = value;
 			}
 		}
 

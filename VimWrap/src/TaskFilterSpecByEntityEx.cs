@@ -78,7 +78,7 @@ namespace VimWrap
 			{
 				entityEx = value;
 				// Keeps the cached wrapper and the raw reference in step.
-				_wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.entity = value;
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace VimWrap
 				alarmEx = value;
 				// The cached wrapper and the raw reference are both updated so that the getter and
 				// the wrapped object agree.
-				_wrapped.alarm = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.alarm = value;
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace VimWrap
 			set
 			{
 				scheduledTaskEx = value;
-				_wrapped.scheduledTask = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.scheduledTask = value;
 			}
 		}
 

@@ -54,7 +54,7 @@ namespace VimWrap
             set {
                 // Updates cache and record together so the getter matches the converted record.
                 taskEx = value;
-                _wrapped.task = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.task = value;
             }
         }
     }

@@ -130,7 +130,7 @@ namespace VimWrap
 			set
 			{
 				entityEx = value;
-				_wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.entity = value;
 			}
 		}
 
@@ -294,9 +294,9 @@ namespace VimWrap
 			set
 			{
 				taskEx = value;
-				// The cached wrapper is set before the raw reference, so the getter reflects the
-				// new value even when the conversion of the reference fails.
-				_wrapped.task = (ManagedObjectReference)(ManagedObject)value;
+				// The cached wrapper is set before the raw reference; a null wrapper converts to a
+				// null reference.
+				_wrapped.task = value;
 			}
 		}
 

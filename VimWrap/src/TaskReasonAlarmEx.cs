@@ -80,7 +80,7 @@ namespace VimWrap
 			{
 				alarmEx = value;
 				// Updates both the cached alarm wrapper and the raw reference.
-				_wrapped.alarm = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.alarm = value;
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace VimWrap
 			set
 			{
 				entityEx = value;
-				_wrapped.entity = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.entity = value;
 			}
 		}
 

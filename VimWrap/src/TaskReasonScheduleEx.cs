@@ -89,7 +89,7 @@ namespace VimWrap
 			{
 				scheduledTaskEx = value;
 				// Writes the reference back so the wrapped object matches the cached wrapper.
-				_wrapped.scheduledTask = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.scheduledTask = value;
 			}
 		}
 

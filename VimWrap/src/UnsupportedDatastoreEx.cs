@@ -55,7 +55,7 @@ namespace VimWrap
             set {
                 // Keeps the cache and the record in agreement.
                 datastoreEx = value;
-                _wrapped.datastore = (ManagedObjectReference)(ManagedObject)value;
+                _wrapped.datastore = value;
             }
         }
     }

@@ -77,10 +77,9 @@ namespace VimWrap
             pfs.objectSet = new ObjectSpec[] { os };
             pfs.propSet = new PropertySpec[] { ps };
 
-            // The collector is cast through ManagedObject to reach a ManagedObjectReference; if
-            // Connect has not run and PropertyCollector was never set, there is no collector to
-            // query.
-            ObjectContent[] oc = RetrieveProperties((ManagedObjectReference) (ManagedObject) this.PropertyCollector,
+            // The collector converts implicitly to its ManagedObjectReference; if Connect has not
+            // run and PropertyCollector was never set, there is no collector to query.
+            ObjectContent[] oc = RetrieveProperties(this.PropertyCollector,
                 new PropertyFilterSpec[] { pfs });
 
             // Only the first object and its first property are read, which matches the single

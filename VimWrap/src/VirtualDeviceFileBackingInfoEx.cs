@@ -78,7 +78,7 @@ namespace VimWrap
 			{
 				datastoreEx = value;
 				// Keeps the cached datastore wrapper and the raw reference in step.
-				_wrapped.datastore = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.datastore = value;
 			}
 		}
 

@@ -91,7 +91,7 @@ namespace VimWrap
 				networkEx = value;
 				// Writes the reference back so that the backing sent to the server matches the
 				// getter.
-				_wrapped.network = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.network = value;
 			}
 		}
 

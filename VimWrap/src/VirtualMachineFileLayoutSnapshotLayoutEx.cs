@@ -78,7 +78,7 @@ namespace VimWrap
 			{
 				keyEx = value;
 				// Keeps the cached snapshot wrapper and the raw key reference in step.
-				_wrapped.key = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.key = value;
 			}
 		}
 

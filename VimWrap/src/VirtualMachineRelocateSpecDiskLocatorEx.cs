@@ -78,7 +78,7 @@ namespace VimWrap
 			{
 				datastoreEx = value;
 				// Writes the reference back so the wrapped locator matches the getter.
-				_wrapped.datastore = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.datastore = value;
 			}
 		}
 

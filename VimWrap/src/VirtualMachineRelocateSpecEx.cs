@@ -82,7 +82,7 @@ namespace VimWrap
 			set
 			{
 				datastoreEx = value;
-				_wrapped.datastore = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.datastore = value;
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace VimWrap
 				hostEx = value;
 				// Both the cached host wrapper and the raw reference are updated so that the
 				// getter and the wrapped spec agree.
-				_wrapped.host = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.host = value;
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace VimWrap
 			set
 			{
 				poolEx = value;
-				_wrapped.pool = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.pool = value;
 			}
 		}
 

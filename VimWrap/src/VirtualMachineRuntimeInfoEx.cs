@@ -103,7 +103,7 @@ namespace VimWrap
 				hostEx = value;
 				// Updates both the cached host wrapper and the raw reference so that they stay in
 				// step.
-				_wrapped.host = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.host = value;
 			}
 		}
 

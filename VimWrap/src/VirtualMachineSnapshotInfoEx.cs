@@ -77,7 +77,7 @@ namespace VimWrap
 			set
 			{
 				currentSnapshotEx = value;
-				_wrapped.currentSnapshot = (ManagedObjectReference)(ManagedObject)value;
+				_wrapped.currentSnapshot = value;
 			}
 		}
 

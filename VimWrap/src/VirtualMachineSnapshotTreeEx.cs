@@ -46,13 +46,13 @@ namespace VimWrap
         /// The setter keeps the cached object and the underlying reference in step by converting
         /// the assigned object back to its reference.
         /// </summary>
-        public VirtualMachineSnapshot snapshot { get { return snapshotEx; } set { snapshotEx = value; _wrapped.snapshot = (ManagedObjectReference) (ManagedObject) value; } }
+        public VirtualMachineSnapshot snapshot { get { return snapshotEx; } set { snapshotEx = value; _wrapped.snapshot = value; } }
         public VirtualMachinePowerState state { get { return _wrapped.state; } set { _wrapped.state = value; } }
         /// <summary>
         /// Like snapshot, both the cached machine and the wrapped reference are replaced together
         /// so unwrapping sends the new reference.
         /// </summary>
-        public VirtualMachine vm { get { return vmEx; } set { vmEx = value; _wrapped.vm = (ManagedObjectReference) (ManagedObject) value; } }
+        public VirtualMachine vm { get { return vmEx; } set { vmEx = value; _wrapped.vm = value; } }
 		#endregion
 	}
 }

@@ -36,7 +36,7 @@ namespace VimWrap
         /// Assigning vm updates both the cached object and the reference inside the wrapped
         /// summary.
         /// </summary>
-        public VirtualMachine vm { get { return vmEx; } set { vmEx = value; _wrapped.vm = (ManagedObjectReference) (ManagedObject) value; } }
+        public VirtualMachine vm { get { return vmEx; } set { vmEx = value; _wrapped.vm = value; } }
 		#endregion
 	}
 }

@@ -30,7 +30,7 @@ namespace VimWrap
         /// <summary>
         /// Keeps the cached machine and the wrapped reference in step.
         /// </summary>
-        public VirtualMachine vm { get { return vmEx; } set { vmEx = value; _wrapped.vm = (ManagedObjectReference) (ManagedObject) value; } }
+        public VirtualMachine vm { get { return vmEx; } set { vmEx = value; _wrapped.vm = value; } }
 		#endregion
 	}
 }
