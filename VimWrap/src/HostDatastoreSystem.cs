@@ -170,9 +170,7 @@ namespace VimWrap {
         
         /// <remarks/>
         public HostScsiDisk[] QueryAvailableDisksForVmfs(Datastore datastore) {
-            // The explicit cast throws InvalidCastException if the reply has another runtime type.
-            // A null reply stays null.
-            return ((HostScsiDisk[])(this.Service.QueryAvailableDisksForVmfs(MoRef, datastore.MoRef)));
+            return this.Service.QueryAvailableDisksForVmfs(MoRef, datastore.MoRef);
         }
         
         /// <remarks/>
@@ -182,7 +180,7 @@ namespace VimWrap {
         
         /// <remarks/>
         public HostScsiDisk[] EndQueryAvailableDisksForVmfs(System.IAsyncResult asyncResult) {
-            return ((HostScsiDisk[])(this.Service.EndQueryAvailableDisksForVmfs(asyncResult)));
+            return this.Service.EndQueryAvailableDisksForVmfs(asyncResult);
         }
         
         /// <remarks/>
@@ -198,7 +196,7 @@ namespace VimWrap {
         /// <remarks/>
         public VmfsDatastoreOption[] QueryVmfsDatastoreCreateOptions(string devicePath) {
             // devicePath is forwarded unchecked. This wrapper does no validation of the path.
-            return ((VmfsDatastoreOption[])(this.Service.QueryVmfsDatastoreCreateOptions(MoRef, devicePath)));
+            return this.Service.QueryVmfsDatastoreCreateOptions(MoRef, devicePath);
         }
         
         /// <remarks/>
@@ -208,7 +206,7 @@ namespace VimWrap {
         
         /// <remarks/>
         public VmfsDatastoreOption[] EndQueryVmfsDatastoreCreateOptions(System.IAsyncResult asyncResult) {
-            return ((VmfsDatastoreOption[])(this.Service.EndQueryVmfsDatastoreCreateOptions(asyncResult)));
+            return this.Service.EndQueryVmfsDatastoreCreateOptions(asyncResult);
         }
         
         /// <remarks/>
@@ -225,7 +223,7 @@ namespace VimWrap {
         public VmfsDatastoreOption[] QueryVmfsDatastoreExtendOptions(Datastore datastore, string devicePath) {
             // Needs both the target datastore and a devicePath. A null datastore fails locally,
             // while a bad path fails only at the server.
-            return ((VmfsDatastoreOption[])(this.Service.QueryVmfsDatastoreExtendOptions(MoRef, datastore.MoRef, devicePath)));
+            return this.Service.QueryVmfsDatastoreExtendOptions(MoRef, datastore.MoRef, devicePath);
         }
         
         /// <remarks/>
@@ -235,7 +233,7 @@ namespace VimWrap {
         
         /// <remarks/>
         public VmfsDatastoreOption[] EndQueryVmfsDatastoreExtendOptions(System.IAsyncResult asyncResult) {
-            return ((VmfsDatastoreOption[])(this.Service.EndQueryVmfsDatastoreExtendOptions(asyncResult)));
+            return this.Service.EndQueryVmfsDatastoreExtendOptions(asyncResult);
         }
         
         /// <remarks/>

@@ -49,9 +49,8 @@ namespace VimWrap {
         
         /// <remarks/>
         public HostDiagnosticPartition[] QueryAvailablePartition() {
-            // Takes no argument beyond this object's reference. The cast throws
-            // InvalidCastException if the reply has another runtime type.
-            return ((HostDiagnosticPartition[])(this.Service.QueryAvailablePartition(MoRef)));
+            // Takes no argument beyond this object's reference.
+            return this.Service.QueryAvailablePartition(MoRef);
         }
         
         /// <remarks/>
@@ -61,7 +60,7 @@ namespace VimWrap {
         
         /// <remarks/>
         public HostDiagnosticPartition[] EndQueryAvailablePartition(System.IAsyncResult asyncResult) {
-            return ((HostDiagnosticPartition[])(this.Service.EndQueryAvailablePartition(asyncResult)));
+            return this.Service.EndQueryAvailablePartition(asyncResult);
         }
         
         /// <remarks/>
@@ -78,7 +77,7 @@ namespace VimWrap {
         public HostDiagnosticPartitionCreateDescription QueryPartitionCreateDesc(string diskUuid, string diagnosticType) {
             // diskUuid and diagnosticType are plain strings forwarded unchecked. This wrapper does
             // not validate them.
-            return ((HostDiagnosticPartitionCreateDescription)(this.Service.QueryPartitionCreateDesc(MoRef, diskUuid, diagnosticType)));
+            return this.Service.QueryPartitionCreateDesc(MoRef, diskUuid, diagnosticType);
         }
         
         /// <remarks/>
@@ -89,7 +88,7 @@ namespace VimWrap {
         /// <remarks/>
         public HostDiagnosticPartitionCreateDescription EndQueryPartitionCreateDesc(System.IAsyncResult asyncResult) {
             // Must be given the IAsyncResult from the matching BeginQueryPartitionCreateDesc call.
-            return ((HostDiagnosticPartitionCreateDescription)(this.Service.EndQueryPartitionCreateDesc(asyncResult)));
+            return this.Service.EndQueryPartitionCreateDesc(asyncResult);
         }
         
         /// <remarks/>
@@ -104,9 +103,8 @@ namespace VimWrap {
         
         /// <remarks/>
         public HostDiagnosticPartitionCreateOption[] QueryPartitionCreateOptions(string storageType, string diagnosticType) {
-            // storageType and diagnosticType are forwarded unchecked. A null reply passes the cast
-            // as null.
-            return ((HostDiagnosticPartitionCreateOption[])(this.Service.QueryPartitionCreateOptions(MoRef, storageType, diagnosticType)));
+            // storageType and diagnosticType are forwarded unchecked.
+            return this.Service.QueryPartitionCreateOptions(MoRef, storageType, diagnosticType);
         }
         
         /// <remarks/>
@@ -116,7 +114,7 @@ namespace VimWrap {
         
         /// <remarks/>
         public HostDiagnosticPartitionCreateOption[] EndQueryPartitionCreateOptions(System.IAsyncResult asyncResult) {
-            return ((HostDiagnosticPartitionCreateOption[])(this.Service.EndQueryPartitionCreateOptions(asyncResult)));
+            return this.Service.EndQueryPartitionCreateOptions(asyncResult);
         }
         
         /// <remarks/>

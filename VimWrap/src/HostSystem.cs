@@ -40,7 +40,7 @@ namespace VimWrap
             // The service answers with a task reference, not the outcome of the disconnect.
             // Returning here means only that the reference arrived; follow the wrapped Task for
             // completion or failure. The other _Task methods below behave the same way.
-            ManagedObjectReference ret = (ManagedObjectReference)Service.DisconnectHost_Task(_moRef);
+            ManagedObjectReference ret = Service.DisconnectHost_Task(_moRef);
             return Task.Create(ret, Service);
         }
 
@@ -57,7 +57,7 @@ namespace VimWrap
         /// </summary>
         public Task EndDisconnectHost_Task(System.IAsyncResult asyncResult)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.EndDisconnectHost_Task(asyncResult);
+            ManagedObjectReference ret = Service.EndDisconnectHost_Task(asyncResult);
             return Task.Create(ret, Service);
         }
 
@@ -81,7 +81,7 @@ namespace VimWrap
         // enterMaintenanceMode_Task
         public Task EnterMaintenanceMode_Task(/* primitive */ int timeout)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.EnterMaintenanceMode_Task(_moRef, timeout);
+            ManagedObjectReference ret = Service.EnterMaintenanceMode_Task(_moRef, timeout);
             return Task.Create(ret, Service);
         }
 
@@ -94,7 +94,7 @@ namespace VimWrap
 
         public Task EndEnterMaintenanceMode_Task(System.IAsyncResult asyncResult)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.EndEnterMaintenanceMode_Task(asyncResult);
+            ManagedObjectReference ret = Service.EndEnterMaintenanceMode_Task(asyncResult);
             return Task.Create(ret, Service);
         }
 
@@ -113,7 +113,7 @@ namespace VimWrap
         // exitMaintenanceMode_Task
         public Task ExitMaintenanceMode_Task(/* primitive */ int timeout)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.ExitMaintenanceMode_Task(_moRef, timeout);
+            ManagedObjectReference ret = Service.ExitMaintenanceMode_Task(_moRef, timeout);
             return Task.Create(ret, Service);
         }
 
@@ -126,7 +126,7 @@ namespace VimWrap
 
         public Task EndExitMaintenanceMode_Task(System.IAsyncResult asyncResult)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.EndExitMaintenanceMode_Task(asyncResult);
+            ManagedObjectReference ret = Service.EndExitMaintenanceMode_Task(asyncResult);
             return Task.Create(ret, Service);
         }
 
@@ -218,7 +218,7 @@ namespace VimWrap
         {
             // force is forwarded as given; the wrapper adds no checks before a reboot is
             // requested.
-            ManagedObjectReference ret = (ManagedObjectReference)Service.RebootHost_Task(_moRef, force);
+            ManagedObjectReference ret = Service.RebootHost_Task(_moRef, force);
             return Task.Create(ret, Service);
         }
 
@@ -231,7 +231,7 @@ namespace VimWrap
 
         public Task EndRebootHost_Task(System.IAsyncResult asyncResult)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.EndRebootHost_Task(asyncResult);
+            ManagedObjectReference ret = Service.EndRebootHost_Task(asyncResult);
             return Task.Create(ret, Service);
         }
 
@@ -250,7 +250,7 @@ namespace VimWrap
         // reconfigureHostForDAS_Task
         public Task ReconfigureHostForDAS_Task()
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.ReconfigureHostForDAS_Task(_moRef);
+            ManagedObjectReference ret = Service.ReconfigureHostForDAS_Task(_moRef);
             return Task.Create(ret, Service);
         }
 
@@ -263,7 +263,7 @@ namespace VimWrap
 
         public Task EndReconfigureHostForDAS_Task(System.IAsyncResult asyncResult)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.EndReconfigureHostForDAS_Task(asyncResult);
+            ManagedObjectReference ret = Service.EndReconfigureHostForDAS_Task(asyncResult);
             return Task.Create(ret, Service);
         }
 
@@ -283,7 +283,7 @@ namespace VimWrap
         public Task ReconnectHost_Task(HostConnectSpec cnxSpec)
         {
             // cnxSpec is forwarded unchanged, null included; this wrapper does no checking of it.
-            ManagedObjectReference ret = (ManagedObjectReference)Service.ReconnectHost_Task(_moRef, cnxSpec);
+            ManagedObjectReference ret = Service.ReconnectHost_Task(_moRef, cnxSpec);
             return Task.Create(ret, Service);
         }
 
@@ -296,7 +296,7 @@ namespace VimWrap
 
         public Task EndReconnectHost_Task(System.IAsyncResult asyncResult)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.EndReconnectHost_Task(asyncResult);
+            ManagedObjectReference ret = Service.EndReconnectHost_Task(asyncResult);
             return Task.Create(ret, Service);
         }
 
@@ -315,7 +315,7 @@ namespace VimWrap
         // shutdownHost_Task
         public Task ShutdownHost_Task(/* primitive */ bool force)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.ShutdownHost_Task(_moRef, force);
+            ManagedObjectReference ret = Service.ShutdownHost_Task(_moRef, force);
             return Task.Create(ret, Service);
         }
 
@@ -328,7 +328,7 @@ namespace VimWrap
 
         public Task EndShutdownHost_Task(System.IAsyncResult asyncResult)
         {
-            ManagedObjectReference ret = (ManagedObjectReference)Service.EndShutdownHost_Task(asyncResult);
+            ManagedObjectReference ret = Service.EndShutdownHost_Task(asyncResult);
             return Task.Create(ret, Service);
         }
 

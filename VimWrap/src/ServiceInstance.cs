@@ -20,13 +20,9 @@ namespace VimWrap
 			return ManagedObject.Create(moRefs, service) as ServiceInstance[];
 		}
 
-		/// <summary>
-		/// The cast unboxes. If Service.CurrentTime yields object, a null result throws
-		/// NullReferenceException instead of returning a default date.
-		/// </summary>
 		public System.DateTime CurrentTime()
 		{
-			return (System.DateTime)Service.CurrentTime(this);
+			return Service.CurrentTime(this);
 		}
 		public System.IAsyncResult BeginCurrentTime(System.AsyncCallback callback, object asyncState)
 		{
@@ -34,7 +30,7 @@ namespace VimWrap
 		}
 		public System.DateTime EndCurrentTime(System.IAsyncResult asyncResult)
 		{
-			return (System.DateTime)Service.EndCurrentTime(asyncResult);
+			return Service.EndCurrentTime(asyncResult);
 		}
 		public void CurrentTimeAsync()
 		{
@@ -45,28 +41,28 @@ namespace VimWrap
 			Service.CurrentTimeAsync(this, userState);
 		}
 		/// <summary>
-		/// The cast from HostSystem[] to ManagedObject[] is array covariance. No copy is made; the
+		/// HostSystem[] is passed as ManagedObject[] through array covariance. No copy is made; the
 		/// caller's array goes to the converter as is.
 		/// </summary>
 		public HostVMotionCompatibility[] QueryVMotionCompatibility(VirtualMachine vm, HostSystem[] host, System.String[] compatibility)
 		{
-			return (HostVMotionCompatibility[])Service.QueryVMotionCompatibility(this, vm, ManagedObject.ConvertToManagedObjectReferenceArray((ManagedObject[])host), compatibility);
+			return Service.QueryVMotionCompatibility(this, vm, ManagedObject.ConvertToManagedObjectReferenceArray(host), compatibility);
 		}
 		public System.IAsyncResult BeginQueryVMotionCompatibility(VirtualMachine vm, HostSystem[] host, System.String[] compatibility, System.AsyncCallback callback, object asyncState)
 		{
-			return Service.BeginQueryVMotionCompatibility(this, vm, ManagedObject.ConvertToManagedObjectReferenceArray((ManagedObject[])host), compatibility, callback, asyncState);
+			return Service.BeginQueryVMotionCompatibility(this, vm, ManagedObject.ConvertToManagedObjectReferenceArray(host), compatibility, callback, asyncState);
 		}
 		public HostVMotionCompatibility[] EndQueryVMotionCompatibility(System.IAsyncResult asyncResult)
 		{
-			return (HostVMotionCompatibility[])Service.EndQueryVMotionCompatibility(asyncResult);
+			return Service.EndQueryVMotionCompatibility(asyncResult);
 		}
 		public void QueryVMotionCompatibilityAsync(VirtualMachine vm, HostSystem[] host, System.String[] compatibility)
 		{
-			Service.QueryVMotionCompatibilityAsync(this, vm, ManagedObject.ConvertToManagedObjectReferenceArray((ManagedObject[])host), compatibility);
+			Service.QueryVMotionCompatibilityAsync(this, vm, ManagedObject.ConvertToManagedObjectReferenceArray(host), compatibility);
 		}
 		public void QueryVMotionCompatibilityAsync(VirtualMachine vm, HostSystem[] host, System.String[] compatibility, object userState)
 		{
-			Service.QueryVMotionCompatibilityAsync(this, vm, ManagedObject.ConvertToManagedObjectReferenceArray((ManagedObject[])host), compatibility, userState);
+			Service.QueryVMotionCompatibilityAsync(this, vm, ManagedObject.ConvertToManagedObjectReferenceArray(host), compatibility, userState);
 		}
 		/// <summary>
 		/// Order matters here. The content is fetched first, then its propertyCollector reference
@@ -75,7 +71,7 @@ namespace VimWrap
 		/// </summary>
 		public ServiceContent RetrieveServiceContent()
 		{
-			ServiceContent content = (ServiceContent)Service.RetrieveServiceContent(this);
+			ServiceContent content = Service.RetrieveServiceContent(this);
 			Service.PropertyCollector = PropertyCollector.Create(content.propertyCollector, Service);
 			return content;
 		}
@@ -85,7 +81,7 @@ namespace VimWrap
 		}
 		public ServiceContent EndRetrieveServiceContent(System.IAsyncResult asyncResult)
 		{
-			ServiceContent content = (ServiceContent)Service.EndRetrieveServiceContent(asyncResult);
+			ServiceContent content = Service.EndRetrieveServiceContent(asyncResult);
 			Service.PropertyCollector = PropertyCollector.Create(content.propertyCollector, Service);
 			return content;
 		}
@@ -107,23 +103,23 @@ namespace VimWrap
 		/// </summary>
 		public Event[] ValidateMigration(VirtualMachine[] vm, VirtualMachinePowerState state, System.Boolean stateSpecified, System.String[] testType, ResourcePool pool, HostSystem host)
 		{
-			return (Event[])Service.ValidateMigration(this, ManagedObject.ConvertToManagedObjectReferenceArray((ManagedObject[])vm), state, stateSpecified, testType, pool, host);
+			return Service.ValidateMigration(this, ManagedObject.ConvertToManagedObjectReferenceArray(vm), state, stateSpecified, testType, pool, host);
 		}
 		public System.IAsyncResult BeginValidateMigration(VirtualMachine[] vm, VirtualMachinePowerState state, System.Boolean stateSpecified, System.String[] testType, ResourcePool pool, HostSystem host, System.AsyncCallback callback, object asyncState)
 		{
-			return Service.BeginValidateMigration(this, ManagedObject.ConvertToManagedObjectReferenceArray((ManagedObject[])vm), state, stateSpecified, testType, pool, host, callback, asyncState);
+			return Service.BeginValidateMigration(this, ManagedObject.ConvertToManagedObjectReferenceArray(vm), state, stateSpecified, testType, pool, host, callback, asyncState);
 		}
 		public Event[] EndValidateMigration(System.IAsyncResult asyncResult)
 		{
-			return (Event[])Service.EndValidateMigration(asyncResult);
+			return Service.EndValidateMigration(asyncResult);
 		}
 		public void ValidateMigrationAsync(VirtualMachine[] vm, VirtualMachinePowerState state, System.Boolean stateSpecified, System.String[] testType, ResourcePool pool, HostSystem host)
 		{
-			Service.ValidateMigrationAsync(this, ManagedObject.ConvertToManagedObjectReferenceArray((ManagedObject[])vm), state, stateSpecified, testType, pool, host);
+			Service.ValidateMigrationAsync(this, ManagedObject.ConvertToManagedObjectReferenceArray(vm), state, stateSpecified, testType, pool, host);
 		}
 		public void ValidateMigrationAsync(VirtualMachine[] vm, VirtualMachinePowerState state, System.Boolean stateSpecified, System.String[] testType, ResourcePool pool, HostSystem host, object userState)
 		{
-			Service.ValidateMigrationAsync(this, ManagedObject.ConvertToManagedObjectReferenceArray((ManagedObject[])vm), state, stateSpecified, testType, pool, host, userState);
+			Service.ValidateMigrationAsync(this, ManagedObject.ConvertToManagedObjectReferenceArray(vm), state, stateSpecified, testType, pool, host, userState);
 		}
 		public Capability capability
 		{
@@ -146,7 +142,7 @@ namespace VimWrap
 			}
 		}
 		/// <summary>
-		/// This is unboxed like CurrentTime, so a null value throws NullReferenceException.
+		/// GetProperty's value is unboxed, so a null value throws NullReferenceException.
 		/// </summary>
 		public System.DateTime serverClock
 		{

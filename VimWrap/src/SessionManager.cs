@@ -4,8 +4,8 @@ using System.Web.Services.Protocols;
 namespace VimWrap
 {
 	/// <summary>
-	/// Login, logout, locale and session calls. Results are cast straight from the service's value,
-	/// so a wrong type throws InvalidCastException and null passes through.
+	/// Login, logout, locale and session calls. Property values are cast straight from GetProperty's
+	/// value, so a wrong type throws InvalidCastException and null passes through.
 	/// </summary>
 	public class SessionManager : ManagedObject
 	{
@@ -26,7 +26,7 @@ namespace VimWrap
 		/// </summary>
 		public SessionManagerLocalTicket AcquireLocalTicket(System.String userName)
 		{
-			return (SessionManagerLocalTicket)Service.AcquireLocalTicket(this, userName);
+			return Service.AcquireLocalTicket(this, userName);
 		}
 		public System.IAsyncResult BeginAcquireLocalTicket(System.String userName, System.AsyncCallback callback, object asyncState)
 		{
@@ -34,7 +34,7 @@ namespace VimWrap
 		}
 		public SessionManagerLocalTicket EndAcquireLocalTicket(System.IAsyncResult asyncResult)
 		{
-			return (SessionManagerLocalTicket)Service.EndAcquireLocalTicket(asyncResult);
+			return Service.EndAcquireLocalTicket(asyncResult);
 		}
 		public void AcquireLocalTicketAsync(System.String userName)
 		{
@@ -50,7 +50,7 @@ namespace VimWrap
 		/// </summary>
 		public UserSession Login(System.String userName, System.String password, System.String locale)
 		{
-			return (UserSession)Service.Login(this, userName, password, locale);
+			return Service.Login(this, userName, password, locale);
 		}
 		/// <summary>
 		/// Begin and End must be paired on the same Service. Failures of the call surface when
@@ -62,7 +62,7 @@ namespace VimWrap
 		}
 		public UserSession EndLogin(System.IAsyncResult asyncResult)
 		{
-			return (UserSession)Service.EndLogin(asyncResult);
+			return Service.EndLogin(asyncResult);
 		}
 		public void LoginAsync(System.String userName, System.String password, System.String locale)
 		{

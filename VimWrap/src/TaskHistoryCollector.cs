@@ -22,11 +22,11 @@ namespace VimWrap
 
 		/// <summary>
 		/// maxCount goes to the service unchanged, with no range check here for zero or negative
-		/// values. The cast lets a null result through, so treat null like an empty page.
+		/// values. A null result comes back as null, so treat null like an empty page.
 		/// </summary>
 		public TaskInfo[] ReadNextTasks(System.Int32 maxCount)
 		{
-			return (TaskInfo[])Service.ReadNextTasks(this, maxCount);
+			return Service.ReadNextTasks(this, maxCount);
 		}
 		public System.IAsyncResult BeginReadNextTasks(System.Int32 maxCount, System.AsyncCallback callback, object asyncState)
 		{
@@ -34,7 +34,7 @@ namespace VimWrap
 		}
 		public TaskInfo[] EndReadNextTasks(System.IAsyncResult asyncResult)
 		{
-			return (TaskInfo[])Service.EndReadNextTasks(asyncResult);
+			return Service.EndReadNextTasks(asyncResult);
 		}
 		public void ReadNextTasksAsync(System.Int32 maxCount)
 		{
@@ -50,7 +50,7 @@ namespace VimWrap
 		/// </summary>
 		public TaskInfo[] ReadPreviousTasks(System.Int32 maxCount)
 		{
-			return (TaskInfo[])Service.ReadPreviousTasks(this, maxCount);
+			return Service.ReadPreviousTasks(this, maxCount);
 		}
 		public System.IAsyncResult BeginReadPreviousTasks(System.Int32 maxCount, System.AsyncCallback callback, object asyncState)
 		{
@@ -58,7 +58,7 @@ namespace VimWrap
 		}
 		public TaskInfo[] EndReadPreviousTasks(System.IAsyncResult asyncResult)
 		{
-			return (TaskInfo[])Service.EndReadPreviousTasks(asyncResult);
+			return Service.EndReadPreviousTasks(asyncResult);
 		}
 		public void ReadPreviousTasksAsync(System.Int32 maxCount)
 		{
