@@ -74,7 +74,7 @@ namespace VimWrap
                 object ret = Service.GetProperty("datastore", (ManagedObjectReference)this);
                 // The reference array is turned into Datastore wrappers bound to the same Service.
                 // A non-array result throws InvalidCastException.
-                return (VimWrap.Datastore[])VimWrap.Datastore.Create(((VimWrap.ManagedObjectReference[])(ret)), this.Service);
+                return VimWrap.Datastore.Create(((VimWrap.ManagedObjectReference[])(ret)), this.Service);
             }
         }
 
@@ -84,7 +84,7 @@ namespace VimWrap
                 object ret = Service.GetProperty("hostFolder", (ManagedObjectReference)this);
                 // A single reference, not an array, is wrapped as a Folder using this object's
                 // Service.
-                return (VimWrap.Folder)VimWrap.Folder.Create(((VimWrap.ManagedObjectReference)(ret)), this.Service);
+                return VimWrap.Folder.Create(((VimWrap.ManagedObjectReference)(ret)), this.Service);
             }
         }
 
@@ -94,7 +94,7 @@ namespace VimWrap
                 object ret = Service.GetProperty("network", (ManagedObjectReference)this);
                 // Same wrapping as datastore: the references become Network wrappers on the same
                 // Service.
-                return (VimWrap.Network[])VimWrap.Network.Create(((VimWrap.ManagedObjectReference[])(ret)), this.Service);
+                return VimWrap.Network.Create(((VimWrap.ManagedObjectReference[])(ret)), this.Service);
             }
         }
 
@@ -103,7 +103,7 @@ namespace VimWrap
             get {
                 object ret = Service.GetProperty("vmFolder", (ManagedObjectReference)this);
                 // Same as hostFolder, but for the virtual machine folder property.
-                return (VimWrap.Folder)VimWrap.Folder.Create(((VimWrap.ManagedObjectReference)(ret)), this.Service);
+                return VimWrap.Folder.Create(((VimWrap.ManagedObjectReference)(ret)), this.Service);
             }
         }
     }

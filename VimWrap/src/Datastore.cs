@@ -126,7 +126,7 @@ namespace VimWrap
                 object ret = Service.GetProperty("browser", (ManagedObjectReference)this);
                 // The browser reference is wrapped as a HostDatastoreBrowser on the same Service,
                 // the same kind of wrapper EnvironmentBrowser.datastoreBrowser builds.
-                return ((VimWrap.HostDatastoreBrowser)(VimWrap.HostDatastoreBrowser.Create(((VimWrap.ManagedObjectReference)(ret)), this.Service)));
+                return VimWrap.HostDatastoreBrowser.Create(((VimWrap.ManagedObjectReference)(ret)), this.Service);
             }
         }
 
@@ -170,7 +170,7 @@ namespace VimWrap
                 object ret = Service.GetProperty("vm", (ManagedObjectReference)this);
                 // Each read fetches the list again and wraps the references on this object's
                 // Service.
-                return ((VimWrap.VirtualMachine[])(VimWrap.VirtualMachine.Create(((VimWrap.ManagedObjectReference[])(ret)), this.Service)));
+                return VimWrap.VirtualMachine.Create(((VimWrap.ManagedObjectReference[])(ret)), this.Service);
             }
         }
     }

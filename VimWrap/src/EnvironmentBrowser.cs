@@ -155,7 +155,7 @@ namespace VimWrap
                 // Each read calls GetProperty again, and the reference is then wrapped as a
                 // HostDatastoreBrowser on this object's Service.
                 object ret = Service.GetProperty("datastoreBrowser", (ManagedObjectReference)this);
-                return ((VimWrap.HostDatastoreBrowser)(VimWrap.HostDatastoreBrowser.Create(((VimWrap.ManagedObjectReference)(ret)), this.Service)));
+                return VimWrap.HostDatastoreBrowser.Create(((VimWrap.ManagedObjectReference)(ret)), this.Service);
             }
         }
     }
