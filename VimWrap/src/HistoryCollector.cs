@@ -152,8 +152,7 @@ namespace VimWrap
 			{
 				// The value is returned uncast, so callers get whatever GetProperty yields and
 				// must cast it themselves.
-				object obj = Service.GetProperty( "filter", this.MoRef );
-				return (obj);
+				return Service.GetProperty( "filter", this.MoRef );
 			}
 		}
 	}

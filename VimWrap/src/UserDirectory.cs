@@ -21,12 +21,11 @@ namespace VimWrap {
         }
 
         /// <summary>
-        /// All seven filters go to the server unchanged, with no check here. A null result stays
-        /// null through the cast.
+        /// All seven filters go to the server unchanged, with no check here. A null result comes
+        /// back as null.
         /// </summary>
         public UserSearchResult[] RetrieveUserGroups(System.String domain, System.String searchStr, System.String belongsToGroup, System.String belongsToUser, System.Boolean exactMatch, System.Boolean findUsers, System.Boolean findGroups) {
-            var rtn = Service.RetrieveUserGroups(this, domain, searchStr, belongsToGroup, belongsToUser, exactMatch, findUsers, findGroups);
-            return (UserSearchResult[])rtn;
+            return Service.RetrieveUserGroups(this, domain, searchStr, belongsToGroup, belongsToUser, exactMatch, findUsers, findGroups);
         }
 
         public System.IAsyncResult BeginRetrieveUserGroups(System.String domain, System.String searchStr, System.String belongsToGroup, System.String belongsToUser, System.Boolean exactMatch, System.Boolean findUsers, System.Boolean findGroups, System.AsyncCallback callback, object asyncState) {
@@ -37,8 +36,7 @@ namespace VimWrap {
         /// Must be given the IAsyncResult returned by BeginRetrieveUserGroups.
         /// </summary>
         public UserSearchResult[] EndRetrieveUserGroups(System.IAsyncResult asyncResult) {
-            var rtn = Service.EndRetrieveUserGroups(asyncResult);
-            return (UserSearchResult[])rtn;
+            return Service.EndRetrieveUserGroups(asyncResult);
         }
 
         public void RetrieveUserGroupsAsync(System.String domain, System.String searchStr, System.String belongsToGroup, System.String belongsToUser, System.Boolean exactMatch, System.Boolean findUsers, System.Boolean findGroups) {
