@@ -54,8 +54,7 @@ namespace VimWrap
 		/// <exception cref="VimWrap.SecurityError" />
         public int AddAuthorizationRole(String name, String[] privIds)  
 		{ 
-			// The proxy hands back the role ID boxed as an object. Unboxing needs an exact int, so
-			// any other boxed type throws InvalidCastException here.
+			// The proxy's int role ID is held boxed in an object and unboxed back here.
 			Object e = Service.AddAuthorizationRole((ManagedObjectReference)this, name, privIds); 
 			return (int) e;
 		} 

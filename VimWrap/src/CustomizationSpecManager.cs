@@ -173,8 +173,6 @@ namespace VimWrap
         public bool DoesCustomizationSpecExist(System.String name)
         {
               object ret = Service.DoesCustomizationSpecExist((ManagedObjectReference)this, name);
-              // Unboxing: a null result throws NullReferenceException and a non-bool one throws
-              // InvalidCastException, so false never stands in for a missing answer.
               return (bool) ret;
         }
 
@@ -186,8 +184,6 @@ namespace VimWrap
         public bool EndDoesCustomizationSpecExist(IAsyncResult asyncResult)
         {
               object retObj = Service.EndDoesCustomizationSpecExist(asyncResult);
-              // Same unboxing as DoesCustomizationSpecExist: a null result throws rather than
-              // becoming false.
               return (bool) retObj;
         }
         

@@ -24,8 +24,6 @@ public class HostSnmpSystem : ManagedObject
       public bool CheckIfMasterSnmpAgentRunning()
       {
           System.Object retVal = this.Service.CheckIfMasterSnmpAgentRunning(this);
-          // Unboxing cast: a null reply throws NullReferenceException and a non-bool reply throws
-          // InvalidCastException, so no false is ever returned in place of a missing answer.
           return ((bool)(retVal));
       }
 
@@ -36,7 +34,6 @@ public class HostSnmpSystem : ManagedObject
 
       public bool EndCheckIfMasterSnmpAgentRunning(System.IAsyncResult asyncResult)
       {
-          // Same unboxing rule as the synchronous call.
           System.Object retVal = this.Service.EndCheckIfMasterSnmpAgentRunning(asyncResult);
           return ((bool)(retVal));
       }

@@ -153,8 +153,8 @@ namespace VimWrap
         }
 
         /// <summary>
-        /// The service returns object, and the cast here turns it into HostDiskPartitionInfo. A
-        /// null result stays null, and any other type throws InvalidCastException.
+        /// The service's result is held as object and cast back to HostDiskPartitionInfo. A null
+        /// result stays null.
         /// </summary>
         public HostDiskPartitionInfo ComputeDiskPartitionInfo(string devicePath, HostDiskPartitionLayout layout)
         {

@@ -183,8 +183,6 @@ namespace VimWrap
             // videoRamSize is left out of the request when the flag is false. memorySize and
             // numVcpus have no such flag and are always passed.
             object ret = Service.QueryMemoryOverhead(_moRef, memorySize, videoRamSize, videoRamSizeSpecified, numVcpus);
-            // Unboxing needs exactly a boxed long. A boxed int or a null reply throws rather than
-            // converting.
             return (/* primitive */ long)ret;
         }
 

@@ -31,7 +31,6 @@ namespace VimWrap
             // host.MoRef is read before the service is called. A null host throws
             // NullReferenceException here, and nothing reaches the server.
             object ret = Service.CheckLicenseFeature(_moRef, host.MoRef, featureKey);
-            // Unboxing needs a boxed bool. A null reply throws rather than reading as false.
             return (/* primitive */ bool)ret;
         }
 

@@ -31,8 +31,7 @@ namespace VimWrap
         public Task RemoveSnapshot_Task(bool removeChildren)
         {
             object retVal = Service.RemoveSnapshot_Task((ManagedObjectReference)this, removeChildren);
-            // The service returns the created task as a plain object; the cast throws
-            // InvalidCastException if it is anything other than a ManagedObjectReference.
+            // The service returns the created task's reference, which is wrapped as a Task here.
             return Task.Create((ManagedObjectReference)retVal, Service);
         }
     
